@@ -1,0 +1,11 @@
+namespace NorbeVio
+{
+    /// <summary>
+    /// Build choice between construct and validate.
+    /// </summary>
+    public enum Build
+    {
+        Construct,
+        Validate
+    }
+}

@@ -1,0 +1,24 @@
+using selvoMex.Interfaces;
+using AndroidX.AppCompat.App;
+using Android.Content;
+using Android.Views.InputMethods;
+using selvoMex;
+
+namespace selvoMex.Droid
+{
+
+    public class DroidKeyboardHelper : IKeyboardHelper
+    {
+        public void HideKeyboard()
+        {
+            var context = MainActivity.Instance;
+            var activity = (Android.App.Activity)context;
+            var view = activity.CurrentFocus;
+            if (view != null)
+            {
+                var imm = (InputMethodManager)activity.GetSystemService(Context.InputMethodService);
+                imm.HideSoftInputFromWindow(view.WindowToken, HideSoftInputFlags.NotAlways);
+            }
+        }
+    }
+}

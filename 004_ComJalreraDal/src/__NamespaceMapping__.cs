@@ -1,0 +1,21 @@
+using System;
+
+delegate void _JniMarshal_PPBBBBBLB_V (IntPtr jnienv, IntPtr klass, sbyte p0, sbyte p1, sbyte p2, sbyte p3, sbyte p4, IntPtr p5, sbyte p6);
+delegate IntPtr _JniMarshal_PPBBBBLBI_L (IntPtr jnienv, IntPtr klass, sbyte p0, sbyte p1, sbyte p2, sbyte p3, IntPtr p4, sbyte p5, int p6);
+delegate void _JniMarshal_PPBBBBLBL_V (IntPtr jnienv, IntPtr klass, sbyte p0, sbyte p1, sbyte p2, sbyte p3, IntPtr p4, sbyte p5, IntPtr p6);
+delegate void _JniMarshal_PPBBBBLLLLB_V (IntPtr jnienv, IntPtr klass, sbyte p0, sbyte p1, sbyte p2, sbyte p3, IntPtr p4, IntPtr p5, IntPtr p6, IntPtr p7, sbyte p8);
+delegate void _JniMarshal_PPBBBBL_V (IntPtr jnienv, IntPtr klass, sbyte p0, sbyte p1, sbyte p2, sbyte p3, IntPtr p4);
+delegate IntPtr _JniMarshal_PPBBLBBLB_L (IntPtr jnienv, IntPtr klass, sbyte p0, sbyte p1, IntPtr p2, sbyte p3, sbyte p4, IntPtr p5, sbyte p6);
+delegate void _JniMarshal_PPBBLLBL_V (IntPtr jnienv, IntPtr klass, sbyte p0, sbyte p1, IntPtr p2, IntPtr p3, sbyte p4, IntPtr p5);
+delegate void _JniMarshal_PPBBLLB_V (IntPtr jnienv, IntPtr klass, sbyte p0, sbyte p1, IntPtr p2, IntPtr p3, sbyte p4);
+delegate IntPtr _JniMarshal_PPBBLLLB_L (IntPtr jnienv, IntPtr klass, sbyte p0, sbyte p1, IntPtr p2, IntPtr p3, IntPtr p4, sbyte p5);
+delegate IntPtr _JniMarshal_PPBIBBIILI_L (IntPtr jnienv, IntPtr klass, sbyte p0, int p1, sbyte p2, sbyte p3, int p4, int p5, IntPtr p6, int p7);
+delegate void _JniMarshal_PPBILI_V (IntPtr jnienv, IntPtr klass, sbyte p0, int p1, IntPtr p2, int p3);
+delegate IntPtr _JniMarshal_PPBLI_L (IntPtr jnienv, IntPtr klass, sbyte p0, IntPtr p1, int p2);
+delegate void _JniMarshal_PPBLLBB_V (IntPtr jnienv, IntPtr klass, sbyte p0, IntPtr p1, IntPtr p2, sbyte p3, sbyte p4);
+delegate IntPtr _JniMarshal_PPBLLLBJ_L (IntPtr jnienv, IntPtr klass, sbyte p0, IntPtr p1, IntPtr p2, IntPtr p3, sbyte p4, long p5);
+delegate IntPtr _JniMarshal_PPLLLBI_L (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, sbyte p3, int p4);
+delegate IntPtr _JniMarshal_PPLLLB_L (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, sbyte p3);
+delegate IntPtr _JniMarshal_PPLLLLBB_L (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, sbyte p4, sbyte p5);
+delegate void _JniMarshal_PPLSBBSS_V (IntPtr jnienv, IntPtr klass, IntPtr p0, short p1, sbyte p2, sbyte p3, short p4, short p5);
+delegate IntPtr _JniMarshal_PPZBBBBLI_L (IntPtr jnienv, IntPtr klass, bool p0, sbyte p1, sbyte p2, sbyte p3, sbyte p4, IntPtr p5, int p6);
