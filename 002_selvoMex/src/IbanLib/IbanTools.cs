@@ -76,7 +76,7 @@ namespace IbanLib
         // ---- Registry of country parsers / validators (map + branch) ----
         private static readonly Dictionary<string, IIbanSpec> _specs = new()
         {
-            { "GR", new GreekIban() },
+            { "GR", new GreeceIbanSpec() },
         };
 
         // ---------------- Normalization & MOD-97 (shared) ----------------
