@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Jalrera.Dal {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jalrera.dal']/interface[@name='IBase']"
@@ -32,6 +33,11 @@ namespace Com.Jalrera.Dal {
 		/// any Java object implementing com.jalrera.dal.IBase that has no managed peer type of its own.
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/jalrera/dal/IBase", typeof (IBaseInvoker));
+
+		/// <summary>
+		/// Wraps a Java object that implements the interface; the runtime calls it by this signature.
+		/// </summary>
+		public IBaseInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Performance", "CA1805:Do not initialize unnecessarily",
 		    Justification = "<Pending>")]
@@ -115,7 +121,7 @@ namespace Com.Jalrera.Dal {
 		}
 #pragma warning restore 0169
 
-		public Com.Jalrera.Dal.Entity.BaseExInfo? BaseExInfo {
+		public unsafe Com.Jalrera.Dal.Entity.BaseExInfo? BaseExInfo {
 			get {
 				const string __id = "getBaseExInfo.()Lcom/jalrera/dal/entity/BaseExInfo;";
 				try {

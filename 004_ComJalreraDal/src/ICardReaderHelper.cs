@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Jalrera.Dal {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jalrera.dal']/interface[@name='ICardReaderHelper']"
@@ -32,6 +33,11 @@ namespace Com.Jalrera.Dal {
 		/// signatures exactly, including the return type, or method lookup fails at call time.
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/jalrera/dal/ICardReaderHelper", typeof (ICardReaderHelperInvoker));
+
+		/// <summary>
+		/// Wraps a Java object that implements the interface; the runtime calls it by this signature.
+		/// </summary>
+		public ICardReaderHelperInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Performance", "CA1805:Do not initialize unnecessarily",
 		    Justification = "<Pending>")]

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Jalrera.Dal {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jalrera.dal']/interface[@name='ICashDrawer']"
@@ -15,6 +16,11 @@ namespace Com.Jalrera.Dal {
 	[global::Android.Runtime.Register ("com/jalrera/dal/ICashDrawer", DoNotGenerateAcw=true)]
 	internal partial class ICashDrawerInvoker : global::Java.Lang.Object, ICashDrawer {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/jalrera/dal/ICashDrawer", typeof (ICashDrawerInvoker));
+
+		/// <summary>
+		/// Wraps a Java object that implements the interface; the runtime calls it by this signature.
+		/// </summary>
+		public ICashDrawerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Performance", "CA1805:Do not initialize unnecessarily",
 		    Justification = "<Pending>")]

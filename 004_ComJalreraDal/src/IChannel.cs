@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Jalrera.Dal {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jalrera.dal']/interface[@name='IChannel']"
@@ -31,6 +32,11 @@ namespace Com.Jalrera.Dal {
 		/// One peer-member cache for this Java interface, shared by all IChannelInvoker instances.
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/jalrera/dal/IChannel", typeof (IChannelInvoker));
+
+		/// <summary>
+		/// Wraps a Java object that implements the interface; the runtime calls it by this signature.
+		/// </summary>
+		public IChannelInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Performance", "CA1805:Do not initialize unnecessarily",
 		    Justification = "<Pending>")]

@@ -374,11 +374,11 @@ namespace Com.Mat.JalreraUtils
 
 
 		/// <summary>
-		/// This method has no arguments, so it passes null for the argument block and does not need
-		/// unsafe. What the reset restores is decided by the service.
+		/// This method has no arguments, so it passes null for the argument block. What the reset
+		/// restores is decided by the service.
 		/// </summary>
 		[Register ("resetSettings", "()V", "GetResetSettingsHandler")]
-		public override void ResetSettings ()
+		public override unsafe void ResetSettings ()
 		{
 			_members.InstanceMethods.InvokeAbstractVoidMethod ("resetSettings.()V", this, null);
 		}

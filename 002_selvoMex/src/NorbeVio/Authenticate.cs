@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using static selvoMex.AppHelper;
 using Newtonsoft.Json;
-using NorbeVio.Requests.Transactions;
 using Xamarin.Forms;
 
 namespace NorbeVio

@@ -9,3 +9,16 @@ namespace NorbeVio
         _RI18, _RI2, _RI28, _RI3
     }
 }
+
+namespace NorbeVio
+{
+    /// <summary>
+    /// Member names are upper case, so ToString() on a value yields CASH, CARD or ACCT.
+    /// </summary>
+    public enum method
+    {
+        CASH,
+        CARD,
+        ACCT
+    }
+}

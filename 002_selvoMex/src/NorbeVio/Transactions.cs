@@ -620,7 +620,7 @@ namespace NorbeVio
 
             PostIt(serializedBody, (obj) => { callback(obj); });
         }
-        public void cancelPayment(NorbeVio.Responses.Common.PaymentCancellation paymentCancelation, NorbeVio.Responses.Transactions.Commission.Commission commission, Action<string> callback)
+        public void cancelPayment(PaymentCancellation paymentCancelation, NorbeVio.Responses.Transactions.Commission.Commission commission, Action<string> callback)
         {
             // The settlement, organisation and commission of the payment being cancelled are kept
             // for the receipt of the following status check.

@@ -11,7 +11,7 @@ using Device = Xamarin.Forms.Device;
 using Newtonsoft.Json;
 using selvoMex;
 using selvoMex.Helper;
-using selvoMex.Model;
+using selvoMex.Models;
 using selvoMex.Helper.BLE;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -178,10 +178,10 @@ namespace selvoMex
                     string dd = gTime.ToString("ddMMyy");
                     string Time = gTime.ToString("HHmmss");
                     DependencyService.Get<iSerial>().Open("/dev/ttymxc4", 115200);
-                    DependencyService.Get<iSerial>().Command_Request("T/" + dd+"/" + Time+"/", out Response);
-                    DependencyService.Get<iSerial>().Command_Request("7/0/1/  ΠΑΡΟΧΟΣ ΑΕ    /", out Response);
-                    DependencyService.Get<iSerial>().Command_Request("7/0/2/ΙΔΡΥΜΑ  ΠΛΗΡΩΜΩΝ/", out Response);
-                    DependencyService.Get<iSerial>().Command_Request("7/0/4//", out Response);
+                    DependencyService.Get<iSerial>().Command_Request("T/" + dd+"/" + Time+"/", ref Response);
+                    DependencyService.Get<iSerial>().Command_Request("7/0/1/  ΠΑΡΟΧΟΣ ΑΕ    /", ref Response);
+                    DependencyService.Get<iSerial>().Command_Request("7/0/2/ΙΔΡΥΜΑ  ΠΛΗΡΩΜΩΝ/", ref Response);
+                    DependencyService.Get<iSerial>().Command_Request("7/0/4//", ref Response);
                     DependencyService.Get<iSerial>().Close();
                 }
 

@@ -2,7 +2,6 @@ using System;
 using System.Net.Http;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using DalvaZa;
 using selvoMex.Helper.DilogBoxes;
 using System.Globalization;
 using Xamarin.Essentials;

@@ -6,7 +6,6 @@ using NorbeVio.Responses.Transactions.PaymentsList;
 using Xamarin.Forms;
 using Newtonsoft.Json;
 using static selvoMex.MyStaff;
-using static selvoMex.Services.LorvaZoService;
 
 namespace selvoMex
 {

@@ -7,8 +7,6 @@ using System.Threading.Tasks;
 using Microsoft.AspNetCore.SignalR.Client;
 using System.Collections.Generic;
 using System.Linq;
-using DalvaZa;
-using EntityModel;
 using selvoMex.Helper.DilogBoxes;
 using Microsoft.Azure.Storage.Blob;
 using Microsoft.Azure.Storage;

@@ -14,7 +14,7 @@ namespace selvoMex.Droid
 {
     internal class FileDownloader : IDownloader
     {
-        public event EventHandler<global::DownloadEventArgs> OnFileDownloaded;
+        public event EventHandler<DownloadEventArgs> OnFileDownloaded;
         private Action<long, long> vcallback;
 
         public string SaveExcelFile(string filename, string folder, byte[] data)
@@ -57,7 +57,7 @@ namespace selvoMex.Droid
                 }
                 catch (Exception e)
                 {
-                    if(OnFileDownloaded != null) OnFileDownloaded(this, new global::DownloadEventArgs(false));
+                    if(OnFileDownloaded != null) OnFileDownloaded(this, new DownloadEventArgs(false));
                     return "";
                 }
             }
@@ -83,11 +83,11 @@ namespace selvoMex.Droid
         {
             if (e.Error != null)
             {
-                if (OnFileDownloaded != null) OnFileDownloaded(this, new global::DownloadEventArgs(false));
+                if (OnFileDownloaded != null) OnFileDownloaded(this, new DownloadEventArgs(false));
             }
             else
             {
-                if(OnFileDownloaded!=null) OnFileDownloaded(this, new global::DownloadEventArgs(true));
+                if(OnFileDownloaded!=null) OnFileDownloaded(this, new DownloadEventArgs(true));
             }
         }
 

@@ -8,7 +8,6 @@ using Android.Widget;
 using AndroidX.AppCompat.App;
 
 using Android.OS;
-using Android.Media;
 using Com.Renviro.Sunmiv2;
 
 namespace selvoMex.Droid

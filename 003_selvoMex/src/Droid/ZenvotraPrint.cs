@@ -12,7 +12,6 @@ using Xamarin.Forms;
 using Xamarin.Essentials;
 using System.Threading.Tasks;
 using selvoMex;
-using ZenvotraPrinterLibrary.Helpers.Models;
 
 namespace selvoMex.Droid
 {

@@ -158,45 +158,25 @@ internal partial class IPedKeyIsolationInvoker : global::Java.Lang.Object, IPedK
 	IntPtr id_pinEndVerifyPlainPin_BB;
 	static Delegate? cb_queryKeyInfo_BB;
 	IntPtr id_queryKeyInfo_BB;
-	static Delegate? cb_readKeyInfo_BBB;
 	IntPtr id_readKeyInfo_BBB;
-	static Delegate? cb_readJalreraCA_B;
 	IntPtr id_readJalreraCA_B;
-	static Delegate? cb_readRSAKey_B;
 	IntPtr id_readRSAKey_B;
-	static Delegate? cb_readRkiInfo_B;
 	IntPtr id_readRkiInfo_B;
-	static Delegate? cb_setAmount_Ljava_lang_String_;
 	IntPtr id_setAmount_Ljava_lang_String_;
-	static Delegate? cb_setDoubleTapKeyboardLanguage_B;
 	IntPtr id_setDoubleTapKeyboardLanguage_B;
-	static Delegate? cb_setExMode_I;
 	IntPtr id_setExMode_I;
-	static Delegate? cb_setFunctionKey_B;
 	IntPtr id_setFunctionKey_B;
-	static Delegate? cb_setFunctionKey_Lcom_jalrera_dal_entity_EFuncKeyMode_;
 	IntPtr id_setFunctionKey_Lcom_jalrera_dal_entity_EFuncKeyMode_;
-	static Delegate? cb_setInputPinListener_Lcom_jalrera_dal_IPed_IPedInputPinListener_;
 	IntPtr id_setInputPinListener_Lcom_jalrera_dal_IPed_IPedInputPinListener_;
-	static Delegate? cb_setIntervalTime_II;
 	IntPtr id_setIntervalTime_II;
-	static Delegate? cb_setKeyBoardLayout_ZLjava_lang_String_;
 	IntPtr id_setKeyBoardLayout_ZLjava_lang_String_;
-	static Delegate? cb_setKeyBoardLayout_ZLjava_util_LinkedHashMap_;
 	IntPtr id_setKeyBoardLayout_ZLjava_util_LinkedHashMap_;
-	static Delegate? cb_setKeyboard_B;
 	IntPtr id_setKeyboard_B;
-	static Delegate? cb_setKeyboardLayoutLandscape_Z;
 	IntPtr id_setKeyboardLayoutLandscape_Z;
-	static Delegate? cb_setKeyboardRandom_Z;
 	IntPtr id_setKeyboardRandom_Z;
-	static Delegate? cb_setOfflinePinMode_BBarrayB;
 	IntPtr id_setOfflinePinMode_BBarrayB;
-	static Delegate? cb_setPinMute_Z;
 	IntPtr id_setPinMute_Z;
-	static Delegate? cb_setPinVolume_I;
 	IntPtr id_setPinVolume_I;
-	static Delegate? cb_setPort_Lcom_jalrera_dal_entity_EUartPort_;
 	IntPtr id_setPort_Lcom_jalrera_dal_entity_EUartPort_;
 	static Delegate? cb_showInputBox_ZLjava_lang_String_;
 	IntPtr id_showInputBox_ZLjava_lang_String_;
@@ -533,5 +513,15 @@ internal partial class IPedKeyIsolationInvoker : global::Java.Lang.Object, IPedK
 		if (cb_RSARecover_BarrayB == null)
 			cb_RSARecover_BarrayB = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPBL_L) n_RSARecover_BarrayB);
 		return cb_RSARecover_BarrayB;
+	}
+
+	static IntPtr n_RSARecover_BarrayB (IntPtr jnienv, IntPtr native__this, sbyte p0, IntPtr native_p1)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Jalrera.Dal.Pedkeyisolation.IPedKeyIsolation> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var p1 = (byte[]) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
+		IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.RSARecover (p0, p1));
+		if (p1 != null)
+			JNIEnv.CopyArray (p1, native_p1);
+		return __ret;
 	}
 }

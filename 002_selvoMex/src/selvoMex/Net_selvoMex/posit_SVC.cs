@@ -34,7 +34,7 @@ namespace selvoMex.Net_selvoMex
                 RestRequest requestToSend;                               
                 // In demo mode the TerminalID argument is ignored and a fixed test terminal is
                 // sent to the DemoPosit routes instead.
-                if (AppHelper.ApplicationType == meltaZaConstants.ApplicationType.Demo)
+                if (AppHelper.ApplicationType == AppHelper.AppType.Demo)
                 {
                     requestToSend = new RestRequest($"api/DemoPosit/OrderProduct?TerminalID=60000861&productcode={productcode}", Method.GET) { Timeout = vtimeout };
                 }
@@ -77,7 +77,7 @@ namespace selvoMex.Net_selvoMex
             {
                 RestRequest requestToSend;
                 RestSharp.RestClient restSVCclient = new RestSharp.RestClient("https://posit-service.example/");
-                if (AppHelper.ApplicationType == meltaZaConstants.ApplicationType.Demo)
+                if (AppHelper.ApplicationType == AppHelper.AppType.Demo)
                 {
                     // Same demo rule as OrderProduct: a fixed terminal and the DemoPosit route.
                     requestToSend = new RestRequest($"api/DemoPosit/OrderProductConfirm?TerminalID=60000861&transactionID={transactionID}&wtun={wtun}", Method.GET) { Timeout = vtimeout };
@@ -106,7 +106,7 @@ namespace selvoMex.Net_selvoMex
             {
                 RestRequest requestToSend;
                 RestSharp.RestClient restSVCclient = new RestSharp.RestClient("https://posit-service.example/");
-                if (AppHelper.ApplicationType == meltaZaConstants.ApplicationType.Demo)
+                if (AppHelper.ApplicationType == AppHelper.AppType.Demo)
                 {
                     requestToSend = new RestRequest($"api/DemoPosit/OrderProductCancel?TerminalID=60000861&transactionID={transactionID}&serialNoPin={serialNoPin}", Method.GET) { Timeout = vtimeout };
                 }
@@ -134,7 +134,7 @@ namespace selvoMex.Net_selvoMex
             {
                 RestRequest requestToSend;
                 RestSharp.RestClient restSVCclient = new RestSharp.RestClient("https://posit-service.example/");
-                if (AppHelper.ApplicationType == meltaZaConstants.ApplicationType.Demo)
+                if (AppHelper.ApplicationType == AppHelper.AppType.Demo)
                 {
                     requestToSend = new RestRequest($"api/DemoPosit/positConfirmConsolidationRequest?TerminalID=60000861&transactionID={transactionID}&serialNoPin={serialNoPin}", Method.GET) { Timeout = vtimeout };
                 }
@@ -162,7 +162,7 @@ namespace selvoMex.Net_selvoMex
             {
                 RestSharp.RestClient restSVCclient = new RestSharp.RestClient("https://posit-service.example/");
                 RestRequest requestToSend;
-                if (AppHelper.ApplicationType == meltaZaConstants.ApplicationType.Demo)
+                if (AppHelper.ApplicationType == AppHelper.AppType.Demo)
                 {
                     // In demo mode the fixed terminal is sent as SerialNumber, and TerminalID is
                     // ignored.

@@ -7,6 +7,23 @@ namespace NorbeVio.Responses.Common
     {
         public string txnId { get; set; }
         public string txnIdType { get; set; }
+        /// <summary>
+        /// The request's own id (a new Guid per payment), the clearing reference the bank returns
+        /// (printed as the transaction code) and the bank's transaction id.
+        /// </summary>
+        public Guid instrId { get; set; }
+        public string clrSysRef { get; set; }
+        public string txId { get; set; }
+    }
+
+    /// <summary>
+    /// Settlement of a returned transaction: currency, amount and method (CASH, CARD, ACCT).
+    /// </summary>
+    public class Settlementinfo
+    {
+        public string ccy { get; set; }
+        public decimal amount { get; set; }
+        public string method { get; set; }
     }
 
     /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using selvoMex.Helper.DilogBoxes;
 using Syncfusion.XForms.PopupLayout;
-using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using ZXing;
 using ZXing.Mobile;

@@ -1,6 +1,5 @@
 using selvoMex.Helpers.Printers;
 using selvoMex.Net_selvoMex;
-using Syncfusion.XForms.Border;
 using Syncfusion.XForms.Buttons;
 using Syncfusion.XForms.PopupLayout;
 using System;

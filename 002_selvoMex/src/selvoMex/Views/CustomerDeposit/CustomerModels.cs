@@ -68,6 +68,25 @@ namespace selvoMex.Views.CustomerDeposit
         public string idSummary => idType == null ? idNumber ?? string.Empty : $"{idType}: {idNumber}";
     }
 
+    public class Residence
+    {
+        public string address { get; set; }
+        public string city { get; set; }
+        public string country { get; set; }
+    }
+
+    /// <summary>
+    /// True for a value other than zero (or null).
+    /// </summary>
+    public class ZeroToBoolConverter : Xamarin.Forms.IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+            => value != null && System.Convert.ToDecimal(value) != 0;
+
+        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+            => throw new NotSupportedException();
+    }
+
     public class CustomerDocumentFile
     {
       public string _id { get; set; }

@@ -1,7 +1,6 @@
 using FFImageLoading.Forms;
 using selvoMex.Helper;
 using selvoMex.Helper.DilogBoxes;
-using selvoMex.Model;
 using selvoMex.Views.Access;
 using NorbeVio;
 using Syncfusion.XForms.Buttons;

@@ -1,9 +1,5 @@
 using selvoMex.Helper;
 using selvoMex.Helper.BLE;
-using selvoMex.Helper.CallbacksDefinitions;
-using selvoMex.viewmodels;
-using selvoMex.viewmodels.Commands;
-using selvoMex.Views.Flyouts;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -22,6 +18,7 @@ using System.Reflection;
 using Syncfusion.SfAutoComplete.XForms;
 using Syncfusion.XForms.TextInputLayout;
 using selvoMex.Net_selvoMex;
+using selvoMex.Models;
 
 namespace selvoMex.Views.selvoMex
 {
@@ -621,7 +618,7 @@ namespace selvoMex.Views.selvoMex
         {
             // Only the first data packet's first value is used, on the UI thread because it writes
             // to fields.
-            if (data[0].type == ReceivedDatas.datatype.barcode)
+            if (data[0].type == ReceivedDatas.DataType.Barcode)
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {

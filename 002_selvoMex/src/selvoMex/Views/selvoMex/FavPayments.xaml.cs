@@ -6,20 +6,14 @@ using System.Runtime.CompilerServices;
 using Syncfusion.XForms.PopupLayout;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using NorbeVio.Responses.Accounts;
-using NorbeVio.Responses.Alias;
 using NorbeVio.Responses.Transactions;
-using NorbeVio.Responses.Cards;
 using NorbeVio.Responses;
-using NorbeVio.Requests;
 using Syncfusion.XForms.Buttons;
 using System.Text.Json;
 using Xamarin.Essentials;
 using ZXing.Net.Mobile.Forms;
 using ZXing;
-using Syncfusion.XForms.ProgressBar;
 using System.Net.Mail;
-using Syncfusion.XForms.BusyIndicator;
 using Newtonsoft.Json;
 
 

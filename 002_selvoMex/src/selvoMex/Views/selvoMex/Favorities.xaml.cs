@@ -1,7 +1,5 @@
 using selvoMex.Helper;
 using selvoMex.Models;
-using selvoMex.Views.selvoMex.Fiscal;
-using selvoMex.Views.selvoMex.Popups;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -19,7 +17,7 @@ namespace selvoMex.Views.selvoMex
         /// </summary>
         string CurrLegacyCode = "";
         bool isEntrylevel;
-        public Favorities(string Legacycode)
+        public Favorities(string Legacycode = "")
         {
             CurrLegacyCode = Legacycode;
 

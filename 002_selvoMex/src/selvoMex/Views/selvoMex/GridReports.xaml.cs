@@ -12,12 +12,13 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using EntryBarCodes;
 
 using selvoMex.Views.selvoMex;
 
 using ESCPOS_NET;
 using ESCPOS_NET.Emitters;
+using Environment = System.Environment;
+using PrintStyle = ESCPOS_NET.Emitters.PrintStyle;
 
 namespace selvoMex.Views.selvoMex
 {

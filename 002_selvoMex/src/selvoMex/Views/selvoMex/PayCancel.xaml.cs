@@ -2,7 +2,6 @@ using selvoMex.Helper;
 using selvoMex.Helper.DilogBoxes;
 using selvoMex.Helper.BLE;
 using selvoMex.Net_selvoMex;
-using selvoMex.Views.MPOS;
 using NorbeVio;
 using NorbeVio.Responses.Common;
 using NorbeVio.Responses.Transactions.Commission;
@@ -13,10 +12,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Fields = selvoMex.Helper.DilogBoxes.Fields;
 
 namespace selvoMex.Views.selvoMex
 {
@@ -72,7 +71,7 @@ namespace selvoMex.Views.selvoMex
         /// </summary>
         async void BLECallBack(List<ReceivedDatas> data)
         {
-            if (data[0].type == ReceivedDatas.Types.Barcode)
+            if (data[0].type == ReceivedDatas.DataType.Barcode)
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
@@ -302,7 +301,7 @@ namespace selvoMex.Views.selvoMex
                     nn = AppHelper.transactions.LastPaymentTransactionDetails.payload.timestamp.ToDate();
 
 
-                    var nnm = AppHelper.transactions.LastPaymentTransactionDetails.payload.creditor.name;
+                    var nnm = AppHelper.transactions.LastPaymentTransactionDetails.payload.creditor.name?.ToString();
                     // The payment type is matched by a creditor name contained in the catalogue
                     // name. The first match wins, and with no match CurrentPayment is left as it
                     // was.

@@ -14,17 +14,11 @@ using Syncfusion.XForms.Buttons;
 using Newtonsoft.Json;
 
 using selvoMex.Interfaces;
-using selvoMex.Views.Settings;
-using selvoMex.Views.Scanners;
-using selvoMex.Views.Favorities;
 using selvoMex.Views.Access;
-using selvoMex.Views.CardPayment;
-using selvoMex.Views.Positek;
-using selvoMex.Views.eParavolo;
 using selvoMex.Views.CustomerDeposit;
 using selvoMex.Net_selvoMex;
 using selvoMex.Net_selvoMex.ViewModels;
-using NorbeVio.Authenticate;
+using static NorbeVio.Authenticate;
 using NorbeVio.Responses.Transactions.PaymentsList;
 using selvoMex.Helper;
 using selvoMex.Helper.BLE;

@@ -10,7 +10,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -224,7 +223,7 @@ namespace selvoMex.Views.selvoMex
             {
                 // Any failure above is shown as a dialog on the main thread, since a constructor
                 // cannot await.
-                Device.BeginInvokeOnMainThread(async () => await Dlg.MessageBox("selvoMex", ex.Message));
+                Device.BeginInvokeOnMainThread(async () => await Dlg.MessageBox("selvoMex", ex.Message, Dlg.MsgTypes.OK));
             }
         }
 

@@ -181,7 +181,7 @@ namespace selvoMex.Views.selvoMex
 			cdt.ImageUrl = "";
 			// This copies the Posit payment definition field by field, so the confirmation dialog
 			// sees it as the current payment.
-			AppHelper.CurrentPayment = new NorbeVio.Responses.Transactions.PaymentsList.RenvarexGroupPayment()
+			AppHelper.CurrentPayment = new NorbeVio.Responses.Transactions.PaymentsList.Payment()
 			{
 				categoryName = AppHelper.CurrentPositPayment.categoryName,
 				id = AppHelper.CurrentPositPayment.id,

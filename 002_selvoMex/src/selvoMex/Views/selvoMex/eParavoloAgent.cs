@@ -12,6 +12,8 @@ using Xamarin.Essentials;
 using System.Collections.ObjectModel;
 using System.Globalization;
 using System.Threading;
+using Fields = selvoMex.Helper.DilogBoxes.Fields;
+using Input = NorbeVio.Input;
 
 namespace selvoMex.Views.selvoMex
 {

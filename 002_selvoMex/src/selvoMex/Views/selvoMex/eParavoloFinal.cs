@@ -701,7 +701,7 @@ namespace selvoMex.Views.selvoMex
         /// </summary>
         private async void BLECallBack(List<ReceivedDatas> data)
         {
-            if (data[0].type == ParavoloBLEobj.ParavoloBLEdatatype.barcode)
+            if (data[0].type == ReceivedDatas.DataType.Barcode)
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
