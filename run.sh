@@ -9,9 +9,11 @@ cd "$(dirname "$0")"
 run="$(pwd)/${RUN_DIR:-run}"
 mkdir -p "$run"
 
-dotnet build stubs/AndroidHost/AndroidHost.csproj -nologo -v q -clp:ErrorsOnly
+build() { dotnet build "$1" -nologo -v q > "$run/build.log" 2>&1 || { grep -E "error" "$run/build.log" >&2; exit 1; }; }
+echo "building..."
+build stubs/AndroidHost/AndroidHost.csproj
 if [ -z "${NO_SERVER:-}" ] && [ -f stubs/Server/Server.csproj ]; then
-  dotnet build stubs/Server/Server.csproj -nologo -v q -clp:ErrorsOnly
+  build stubs/Server/Server.csproj
   # The host names the app calls resolve to 127.0.0.1 (needs root to write /etc/hosts).
   if [ -w /etc/hosts ]; then bash stubs/Server/hosts.sh; else echo "run.sh: /etc/hosts not writable; the app's host names are not pointed at the server" >&2; fi
   dotnet stubs/Server/bin/Debug/net10.0/selvoMex.Server.dll --SERVER_DATA="$run/server-data.json" --SERVER_RUN_DIR="$run" > "$run/server.log" 2>&1 &

@@ -8,17 +8,22 @@ namespace Android.Views
 {
     public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
     public enum KeyEventActions { Down = 0, Up = 1, Multiple = 2 }
+    [Flags]
+    public enum MetaKeyStates { None = 0, ShiftOn = 1, ShiftLeftOn = 64 }
     public enum Keycode { Unknown = 0, Num0 = 7, Num1, Num2, Num3, Num4, Num5, Num6, Num7, Num8, Num9, A = 29, Z = 54, Space = 62, Enter = 66 }
 
     [Register("android/view/KeyEvent", DoNotGenerateAcw = true)]
     public class KeyEvent : Java.Lang.Object
     {
         public KeyEvent(KeyEventActions action, Keycode code) { Action = action; KeyCode = code; }
+        public KeyEvent(long downTime, long eventTime, KeyEventActions action, Keycode code, int repeat, MetaKeyStates metaState) : this(action, code) { MetaState = metaState; }
         public KeyEventActions Action { get; }
         public Keycode KeyCode { get; }
-        /// <summary>The character the key types without modifiers (digits, lower-case letters, space).</summary>
+        public MetaKeyStates MetaState { get; }
+        /// <summary>The character the key types (digits, letters, upper-case with shift, space); 0 for other keys.</summary>
         public int UnicodeChar => KeyCode >= Keycode.Num0 && KeyCode <= Keycode.Num9 ? '0' + (KeyCode - Keycode.Num0)
-            : KeyCode >= Keycode.A && KeyCode <= Keycode.Z ? 'a' + (KeyCode - Keycode.A) : KeyCode == Keycode.Space ? ' ' : 0;
+            : KeyCode >= Keycode.A && KeyCode <= Keycode.Z ? ((MetaState & MetaKeyStates.ShiftOn) != 0 ? 'A' : 'a') + (KeyCode - Keycode.A)
+            : KeyCode == Keycode.Space ? ' ' : 0;
         public void WriteToParcel(Parcel dest, int flags) { dest.WriteInt((int)Action); dest.WriteInt((int)KeyCode); dest.WriteInt(UnicodeChar); }
     }
 

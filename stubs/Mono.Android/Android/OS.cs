@@ -14,6 +14,7 @@ namespace Android.OS {
 
 	[Register ("android/os/IInterface", "", "Android.OS.IInterfaceInvoker")]
 	public interface IInterface : IJavaObject, IJavaPeerable {
+		[Register ("asBinder", "()Landroid/os/IBinder;", "")]
 		IBinder AsBinder ();
 	}
 

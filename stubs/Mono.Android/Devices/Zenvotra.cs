@@ -36,12 +36,21 @@ namespace Android.Runtime.Devices {
 			return string.Concat (t.Select ((c, i) => (c ?? "").PadRight (sum <= 32 ? w [i] : 32 * w [i] / sum))).TrimEnd () + "\n";
 		}
 
-		/// <summary>Printable text of raw ESC/POS bytes: ESC/GS commands are dropped with their parameters.</summary>
+		/// <summary>What raw ESC/POS bytes print: their text, cuts and raster images; other commands are skipped with their parameter.</summary>
 		static string Raw (byte [] b)
 		{
 			var sb = new StringBuilder ($"[raw data, {b.Length} bytes]\n");
 			for (int i = 0; i < b.Length; i++) {
-				if (b [i] == 0x1B || b [i] == 0x1D)
+				if (b [i] == 0x1B && i + 1 < b.Length)
+					i += b [i + 1] == '@' || b [i + 1] == '2' ? 1 : 2;
+				else if (b [i] == 0x1D && i + 1 < b.Length && b [i + 1] == 'V') {
+					sb.Append ("-------- cut --------\n");
+					i += i + 2 < b.Length && b [i + 2] >= 65 ? 3 : 2;
+				} else if (b [i] == 0x1D && i + 7 < b.Length && b [i + 1] == 'v' && b [i + 2] == '0') {
+					int w = b [i + 4] + 256 * b [i + 5], h = b [i + 6] + 256 * b [i + 7];
+					sb.Append ($"[raster image {w * 8}x{h}]\n");
+					i += 7 + w * h;
+				} else if (b [i] == 0x1D)
 					i += 2;
 				else if (b [i] == '\n' || b [i] >= 0x20 && b [i] < 0x7F)
 					sb.Append ((char) b [i]);

@@ -85,23 +85,18 @@ namespace Java.Lang {
 			return r;
 		}
 
-		/// <summary>The managed wrapper of a Java object for a bound type (an interface's Invoker, an abstract class's Invoker, or the class).</summary>
+		/// <summary>
+		/// The managed wrapper of a Java object for a bound type: the most derived managed type
+		/// registered for the object's Java class that is one of t, an interface's or abstract
+		/// class's Invoker standing for it.
+		/// </summary>
 		internal static object Wrap (object target, Type t)
 		{
 			if (target is string s && t.IsAssignableFrom (typeof (String)))
 				return new String (s);
-			var w = t;
-			if (t.IsInterface || t.IsAbstract) {
-				var r = t.GetCustomAttribute<RegisterAttribute> (false);
-				var name = r?.Connector is string c && c.Length > 0 ? c : t.FullName + "Invoker";
-				w = t.Assembly.GetType (name) ?? t.Assembly.GetType (t.Namespace + "." + t.Name + "Invoker");
-				if (w == null && t.IsInterface)
-					return InterfaceInvoker.Create (t, target);
-				if (w == null)
-					throw new InvalidCastException ($"No invoker for {t.FullName}");
-			}
 			if (t == typeof (IJavaObject) || t == typeof (object))
-				w = typeof (Object);
+				t = typeof (Object);
+			var w = target is JObject o && Registered (o.Class) is Type r && InvokerOf (r) is Type c && t.IsAssignableFrom (c) ? c : InvokerOf (t);
 			var h = JavaVm.NewRef (target);
 			try {
 				return Activator.CreateInstance (w, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new object [] { h, JniHandleOwnership.DoNotTransfer }, null);
@@ -109,6 +104,37 @@ namespace Java.Lang {
 				throw e.InnerException;
 			} finally {
 				JavaVm.DeleteRef (h);
+			}
+		}
+
+		static Type InvokerOf (Type t)
+		{
+			if (!t.IsInterface && !t.IsAbstract)
+				return t;
+			var name = t.GetCustomAttribute<RegisterAttribute> (false)?.Connector is string c && c.Length > 0 ? c : t.FullName + "Invoker";
+			return t.Assembly.GetType (name) ?? t.Assembly.GetType (t.Namespace + "." + t.Name + "Invoker")
+				?? (t.IsInterface ? InterfaceInvoker.For (t) : throw new InvalidCastException ($"No invoker for {t.FullName}"));
+		}
+
+		static readonly System.Collections.Generic.Dictionary<string, Type> registered = new System.Collections.Generic.Dictionary<string, Type> ();
+		static int scanned;
+
+		/// <summary>The bound type (not an Invoker) registered under a Java class name, as the runtime's type map has it.</summary>
+		static Type Registered (string javaClass)
+		{
+			lock (registered) {
+				var asms = AppDomain.CurrentDomain.GetAssemblies ();
+				if (asms.Length != scanned) {
+					scanned = asms.Length;
+					foreach (var a in asms.Where (a => !a.IsDynamic)) {
+						Type [] types;
+						try { types = a.GetTypes (); } catch (ReflectionTypeLoadException e) { types = e.Types.Where (x => x != null).ToArray (); }
+						foreach (var t in types)
+							if (t.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute r && string.IsNullOrEmpty (r.Signature) && !t.Name.EndsWith ("Invoker"))
+								registered.TryAdd (r.Name, t);
+					}
+				}
+				return registered.TryGetValue (javaClass, out var f) ? f : null;
 			}
 		}
 

@@ -26,7 +26,8 @@ namespace Android.Runtime {
 			JavaVm.Define ("android/os/Binder", null, new Dictionary<string, JavaMethod> {
 				["attachInterface"] = (s, a) => { s.Fields ["owner"] = a [0]; s.Fields ["descriptor"] = a [1]; return null; },
 				["getInterfaceDescriptor"] = (s, a) => s.Fields.TryGetValue ("descriptor", out var d) ? d : null,
-				["queryLocalInterface"] = (s, a) => s.Fields.TryGetValue ("descriptor", out var d) && Equals (d, a [0]) ? s.Fields ["owner"] : null,
+				// only a binder made in this process is local; the stand-in services count as remote
+				["queryLocalInterface"] = (s, a) => s.Peer != null && s.Fields.TryGetValue ("descriptor", out var d) && Equals (d, a [0]) ? s.Fields ["owner"] : null,
 				["transact"] = (s, a) => {
 					P (a [1])?.SetDataPosition (0);
 					var r = (bool) JavaVm.Invoke (s, "android/os/Binder", "onTransact", OnTransactSig, a, true);

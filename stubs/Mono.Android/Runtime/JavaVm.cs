@@ -266,7 +266,6 @@ namespace Android.Runtime {
 		public static object ToJava (object v) => v switch {
 			Java.Lang.Object j => j.JavaTarget,
 			Java.Lang.Throwable t => t.JavaTarget,
-			InterfaceInvoker p => p.Target,
 			Enum e => Convert.ChangeType (e, Enum.GetUnderlyingType (e.GetType ())),
 			_ => v,
 		};

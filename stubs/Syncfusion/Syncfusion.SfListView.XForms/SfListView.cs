@@ -42,6 +42,7 @@ namespace Syncfusion.ListView.XForms
 
     public class SfListView : ContentView
     {
+        SelectionMode selectionMode = SelectionMode.Single;
         readonly FormsListView list = new FormsListView(Xamarin.Forms.ListViewCachingStrategy.RetainElement) { HasUnevenRows = true };
 
         public static readonly BindableProperty ItemsSourceProperty = Bindables.Create<SfListView, IEnumerable>(nameof(ItemsSource), null, (l, v) => l.list.ItemsSource = v);
@@ -57,7 +58,11 @@ namespace Syncfusion.ListView.XForms
         public IEnumerable ItemsSource { get => (IEnumerable)GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
         public DataTemplate ItemTemplate { get => (DataTemplate)GetValue(ItemTemplateProperty); set => SetValue(ItemTemplateProperty, value); }
         public object SelectedItem { get => GetValue(SelectedItemProperty); set => SetValue(SelectedItemProperty, value); }
-        public SelectionMode SelectionMode { get; set; } = SelectionMode.Single;
+        public SelectionMode SelectionMode
+        {
+            get => selectionMode;
+            set { selectionMode = value; list.SelectionMode = value == SelectionMode.None ? ListViewSelectionMode.None : ListViewSelectionMode.Single; }
+        }
         public Color SelectionBackgroundColor { get; set; }
         public LayoutBase LayoutManager { get; set; } = new LinearLayout();
         public double ItemSize { get; set; }

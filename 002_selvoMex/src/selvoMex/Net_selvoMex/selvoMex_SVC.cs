@@ -276,6 +276,8 @@ namespace selvoMex.Net_selvoMex
                     callback("The request timed out");
                 else if (response.IsSuccessful && fedAuth != null)
                     callback("FedAuth=" + fedAuth.Value);
+                else if (response.Content?.Contains("error_description:") == true)
+                    callback(response.Content);
                 else
                     callback("error_description: " + (string.IsNullOrEmpty(response.Content) ? response.ErrorMessage ?? response.StatusCode.ToString() : response.Content));
             }

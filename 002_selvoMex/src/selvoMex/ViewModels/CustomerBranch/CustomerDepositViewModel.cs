@@ -88,13 +88,12 @@ namespace selvoMex.ViewModels.CustomerBranch
             DocumentType = doc?.type; DocumentNumber = doc?.number;
         }
 
+        /// <summary>
+        /// Shows a customer's details and document, and selects the customer for Save and Deposit.
+        /// </summary>
         async void ViewDocument(CustomerData c)
         {
-            if (c == null)
-            {
-                await Dlg.MessageBox("selvoMex", "Παρακαλώ επιλέξτε πελάτη.", Dlg.MsgTypes.OK, false);
-                return;
-            }
+            SelectedCustomer = c;
             var doc = c.documents?.FirstOrDefault();
             await Dlg.MessageBox(c.fullName,
                 $"Τηλ.: {c.phoneNumber}\nΓέννηση: {c.birthDate:dd/MM/yyyy} {c.birthCity} {c.birthCountry}\n" +

@@ -12,6 +12,7 @@ namespace selvoMex.Views.CustomerDeposit
         public CustomerDepositPage()
         {
             InitializeComponent();
+            DataGrid.Columns.Add(new Syncfusion.SfDataGrid.XForms.GridTemplateColumn { HeaderText = "", CellTemplate = CreateViewDocumentTemplate() });
             BindingContext = cvm = new CustomerDepositViewModel(Navigation);
         }
 

@@ -15,6 +15,9 @@ namespace selvoMex.Views.selvoMex
         public Settings()
         {
             InitializeComponent();
+            // Wired once all views exist, since the handler reads several of them.
+            foreach (var radio in new[] { Bluetooth, Serial, Injenico, Zenvotra, ESCPOS, ESCPOSUSB, PrinterGraph, JALRERA })
+                radio.PropertyChanged += Bluetooth_PropertyChanged;
             if(myGlobals.zendetec)
             {
                 fImagesrc.Source = "https://logos.partner.example/logos/PartnerLogo.png";

@@ -1,0 +1,48 @@
+// Stand-in for the Android system's part in starting the app: it launches the main activity
+// (selvoMex.Droid.MainActivity) as Android does, by making it and calling its OnCreate, and then runs
+// the main loop of the Xamarin.Forms text renderer, which reads commands from the console.
+using System.Reflection;
+using Android.App;
+using Android.OS;
+using Android.Views;
+using Xamarin.Forms.Platform.Android;
+
+namespace AndroidHost
+{
+    public static class Host
+    {
+        /// <summary>Launches the app's main activity: makes it and runs its OnCreate.</summary>
+        public static Activity Launch()
+        {
+            var activity = new selvoMex.Droid.MainActivity();
+            var onCreate = typeof(Activity).GetMethod("OnCreate", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(Bundle) }, null);
+            try { onCreate.Invoke(activity, new object[] { null }); }
+            catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
+            return activity;
+        }
+
+        static void Main()
+        {
+            Launch();
+            // A code held ready for the terminal's scanner: the next scan reads it.
+            TextRenderer.Current.AddCommand("scan", code => Android.Runtime.StandInScanner.Enqueue(code));
+            // A keyboard-wedge (USB) scanner: it types the code as key presses, then Enter.
+            TextRenderer.Current.AddCommand("keys", Keys);
+            System.Console.WriteLine("scan CODE: the terminal's scanner reads CODE at its next scan (or type it at the scanner> prompt); keys CODE: a USB scanner types CODE");
+            TextRenderer.Current.Run();
+        }
+
+        static void Keys(string text)
+        {
+            var activity = selvoMex.Droid.MainActivity.Instance;
+            foreach (char c in text + "\n")
+            {
+                var code = c == '\n' ? Keycode.Enter : char.IsDigit(c) ? Keycode.Num0 + (c - '0')
+                    : char.IsLetter(c) && c < 128 ? Keycode.A + (char.ToUpperInvariant(c) - 'A') : c == ' ' ? Keycode.Space : Keycode.Unknown;
+                var meta = char.IsUpper(c) ? MetaKeyStates.ShiftOn : MetaKeyStates.None;
+                foreach (var action in new[] { KeyEventActions.Down, KeyEventActions.Up })
+                    activity.DispatchKeyEvent(new KeyEvent(0, 0, action, code, 0, meta));
+            }
+        }
+    }
+}
