@@ -6,8 +6,8 @@
 # preferences; default ~/.local/share/selvoMex), NO_SERVER=1 to start the app alone.
 set -euo pipefail
 cd "$(dirname "$0")"
-run="$(pwd)/${RUN_DIR:-run}"
-mkdir -p "$run"
+mkdir -p "${RUN_DIR:=run}"
+run="$(cd "$RUN_DIR" && pwd)"
 
 build() { dotnet build "$1" -nologo -v q > "$run/build.log" 2>&1 || { grep -E "error" "$run/build.log" >&2; exit 1; }; }
 echo "building..."

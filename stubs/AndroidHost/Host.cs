@@ -28,7 +28,7 @@ namespace AndroidHost
             TextRenderer.Current.AddCommand("scan", code => Android.Runtime.StandInScanner.Enqueue(code));
             // A keyboard-wedge (USB) scanner: it types the code as key presses, then Enter.
             TextRenderer.Current.AddCommand("keys", Keys);
-            System.Console.WriteLine("scan CODE: the terminal's scanner reads CODE at its next scan (or type it at the scanner> prompt); keys CODE: a USB scanner types CODE");
+            System.Console.WriteLine("devices: scan CODE (the terminal's scanner reads CODE next) | keys CODE (a USB scanner types CODE)");
             TextRenderer.Current.Run();
         }
 
