@@ -154,6 +154,7 @@ namespace selvoMex.ViewModels.CustomerBranch
                 await Dlg.MessageBox("selvoMex", "Η κατάθεση απέτυχε.", Dlg.MsgTypes.OK, false);
                 return;
             }
+            await Dlg.MessageBox("selvoMex", "Η κατάθεση " + receipt.TrxID + " καταχωρήθηκε.", Dlg.MsgTypes.OK, false);
             await new NorbeVio.SimplePrint(NorbeVio.PaperWidth.ThirtyTwo, NorbeVio.PrintType.Original, receipt, DateTime.Now).Print();
         }
     }
