@@ -182,8 +182,8 @@ namespace selvoMex.Views.selvoMex
                                     PaymentCode = enetoend,
                                     CustomerPhone = TEL.Text,
                                     CustomerName = " ",
-                                    TransactionDate = AppHelper.transactions.SimpleData.DateTime,
-                                    DateIDD = Convert.ToInt64(AppHelper.transactions.SimpleData.DateTime.ToString("yyyyMMddhhmm")),
+                                    TransactionDate = myGlobals.GreeceTimeNew(),
+                                    DateIDD = Convert.ToInt64(myGlobals.GreeceTimeNew().ToString("yyyyMMddhhmm")),
                                     ServiceProvider = 0,
                                     pin = " ",
                                     StatusDescr = " ",
@@ -214,6 +214,7 @@ namespace selvoMex.Views.selvoMex
                 else
                 {
                     await myGlobals.HideIndicator();
+                    await Dlg.MessageBox("selvoMex", resty.exception, Dlg.MsgTypes.OK, false);
                 }
                 // This flag is also cleared when the commission call fails, but an exception skips
                 // this line and leaves the flag as it was.
@@ -240,7 +241,7 @@ namespace selvoMex.Views.selvoMex
             {
                 // This counts the extra attempts made when the IRIS payment request returns no id.
                 int cntdesq = 0;
-                if (finvalue == 0.0M)
+                if (finvalue - 2 <= 0.0M)
                 {
                     await Dlg.MessageBox("selvoMex", "Παρακαλώ πληκρολογήστε πόσο ανάληψης.", Dlg.MsgTypes.OK, false);
                     return;
