@@ -278,7 +278,7 @@ public class Company
                 var rate = Art.Cross(db, from, new[] { to })?.GetValueOrDefault(to, 1m);
                 string fail = c == null || a == null ? "Άγνωστος πελάτης ή τερματικό" : amount <= 0 ? "Μη έγκυρο ποσό" : rate == null ? "Άγνωστο νόμισμα " + to
                     : !Iban(J.S(b["receiverIban"])) ? "Μη έγκυρο IBAN δικαιούχου" : string.IsNullOrWhiteSpace(J.S(b["receiverName"])) ? "Το όνομα δικαιούχου είναι υποχρεωτικό" : null;
-                var commission = Math.Round(amount * Num(a, "DepositFxCommission") / 100, 2);
+                var commission = Num(a, "DepositFxCommission");   // a fixed fee per deposit, as the app's cost popup shows it
                 if (fail == null && a.Balance < amount + commission) fail = "Ανεπαρκές υπόλοιπο τερματικού";
                 if (fail != null) return Results.BadRequest(new { code = "DEP400", userTitle = "Κατάθεση", userMessage = fail });
                 a.Balance -= amount + commission;
@@ -288,7 +288,7 @@ public class Company
                 var inv = CultureInfo.InvariantCulture;
                 return Results.Json(new
                 {
-                    Terminal = a.Serial, SenderName = $"{J.S(c["firstName"])} {J.S(c["lastName"])}", TrxID = trx, IDD = DateTime.Now.ToString("yyyyMMddHHmm"), SourceCurrency = from,
+                    Terminal = a.Serial, SenderName = $"{J.S(c["firstName"])} {J.S(c["lastName"])}", TrxID = trx, IDD = DateTime.Now.ToString("yyyyMMddHHmm"), SourceCurrency = from, TargetCurrency = to,
                     AmountFormatted = $"{amount.ToString("0.00", inv)} {from}", CommissionFormatted = $"{commission.ToString("0.00", inv)} {from}",
                     SubtotalFormatted = $"{(amount + commission).ToString("0.00", inv)} {from}", FxRateFormatted = $"1 {from} = {rate.Value.ToString("0.0000", inv)} {to}",
                     EstimatedReceiveFormatted = $"{Math.Round(amount * rate.Value, 2).ToString("0.00", inv)} {to}", RecipientName = J.S(b["receiverName"]),

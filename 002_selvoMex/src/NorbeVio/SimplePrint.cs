@@ -240,7 +240,7 @@ namespace NorbeVio
             lines.Add(new ExtraLine() { Align = Align.OUT, Text = "Προμήθεια            :", Data = Convert.ToString(simpleData.CommissionFormatted), Feed = 1 });
             lines.Add(new ExtraLine() { Align = Align.OUT, Text = "Σύνολο χρέωσης       :", Data = simpleData.SubtotalFormatted, Feed = 1 });
             lines.Add(new ExtraLine() { Align = Align.OUT, Text = "Ισοτιμία             :", Data = simpleData.FxRateFormatted, Feed = 1 });
-            lines.Add(new ExtraLine() { Align = Align.OUT, Text = "Νόμισμα προορισμού   :", Data = simpleData.SourceCurrency, Feed = 1 });
+            lines.Add(new ExtraLine() { Align = Align.OUT, Text = "Νόμισμα προορισμού   :", Data = simpleData.TargetCurrency, Feed = 1 });
             lines.Add(new ExtraLine() { Align = Align.OUT, Text = "Ποσό λήψης           :", Data = simpleData.EstimatedReceiveFormatted, Feed = 1 });
             lines.Add(new Line() { Align = Align.OUT, Text = dashes });
             lines.Add(new Line() { Align = Align.CTR, Text = "ΣΤΟΙΧΕΙΑ ΔΙΚΑΙΟΥΧΟΥ", PrintStyle = PrintStyle.Bold });
@@ -299,6 +299,13 @@ namespace NorbeVio
                 
             }
 
+            // As the other layouts do, the lines get the commands of the configured printer.
+            if (AppHelper.PrnType == AppHelper.PrinterTypes.Bluetooth)
+                SetCommands();
+            else if (AppHelper.PrnType == AppHelper.PrinterTypes.Serial || AppHelper.PrnType == AppHelper.PrinterTypes.Injenico)
+                SetCommands_serial();
+            else if (AppHelper.PrnType == AppHelper.PrinterTypes.ESCPOS || AppHelper.PrnType == AppHelper.PrinterTypes.Zenvotra || AppHelper.PrnType == AppHelper.PrinterTypes.ESCPOSUSB)
+                SetCommands_ESCPOS();
         }
     }
 }

@@ -11,6 +11,7 @@ namespace NorbeVio.ViewModels
         public string TrxID { get; set; }
         public string IDD { get; set; }
         public string SourceCurrency { get; set; }
+        public string TargetCurrency { get; set; }
         public string AmountFormatted { get; set; }
         public string CommissionFormatted { get; set; }
         public string SubtotalFormatted { get; set; }

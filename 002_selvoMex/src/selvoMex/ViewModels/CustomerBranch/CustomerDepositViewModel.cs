@@ -107,13 +107,16 @@ namespace selvoMex.ViewModels.CustomerBranch
         /// </summary>
         async void Save()
         {
+            // An update keeps the document's issuing country, dates and file.
+            var doc = selectedCustomer?.documents?.FirstOrDefault() ?? new Document { issuingCountry = Country };
+            doc.type = DocumentType; doc.number = DocumentNumber;
             var body = new CustomerCreate
             {
                 firstName = FirstName, lastName = LastName, phoneNumber = PhoneNumber,
                 birthDate = BirthDate, birthCountry = BirthCountry, birthCity = BirthCity,
                 profession = Profession, legalEntityType = selectedCustomer?.legalEntityType ?? "PHYSICAL",
                 residence = new Residence { address = Address, city = City, country = Country },
-                documents = new List<Document> { new Document { type = DocumentType, number = DocumentNumber, issuingCountry = Country } }
+                documents = new List<Document> { doc }
             };
             var (saved, error) = await svc.Customers_Save(selectedCustomer?._id, body);
             if (saved == null)
