@@ -6,7 +6,7 @@ namespace selvoMex
 {
     /// <summary>
     /// Marks the row being selected red and the one being deselected black, but only while the
-    /// list's SelectionMode is None.
+    /// list's SelectionMode is Single.
     /// </summary>
     class Behavior : Behavior<SfListView>
     {
@@ -22,7 +22,7 @@ namespace selvoMex
         //************************************
         private void ListView_SelectionChanging(object? sender, Syncfusion.ListView.XForms.ItemSelectionChangingEventArgs e)
         {
-            if (listView.SelectionMode == Syncfusion.ListView.XForms.SelectionMode.None)
+            if (listView.SelectionMode == Syncfusion.ListView.XForms.SelectionMode.Single)
             {
                 // Only the first added and removed items are recoloured. They must be
                 // CodeDescription, or the cast yields null and the assignment throws.

@@ -160,7 +160,7 @@ namespace selvoMex.Views.selvoMex
                 searchBar.TextChanged += SearchBar_TextChanged;
                 eParavoloList = new SfListView()
                 {
-                    SelectionMode = Syncfusion.ListView.XForms.SelectionMode.None,
+                    SelectionMode = Syncfusion.ListView.XForms.SelectionMode.Single,
                     SelectionBackgroundColor = (Color)myGlobals.GetResourceValue("LightTextColor"),
                     Padding = new Thickness(0),
                     ItemSpacing = 2,
@@ -221,9 +221,8 @@ namespace selvoMex.Views.selvoMex
                     })
                 };
 
-                // Passing None here keeps SfListView's own selection off, so SelectionChanged must
-                // be raised by this behaviour. EParavoloList_SelectionChanged reads AddedItems[0]
-                // and expects at least one item.
+                // The behaviour colours the picked row. EParavoloList_SelectionChanged reads
+                // AddedItems[0] and expects at least one item.
                 this.eParavoloList.Behaviors.Add(new Behavior());
 
                 this.eParavoloList.SelectionChanged += EParavoloList_SelectionChanged;
