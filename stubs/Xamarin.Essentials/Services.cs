@@ -107,7 +107,7 @@ namespace Xamarin.Essentials
             var b64 = (Func<byte[], string>)(bytes => Convert.ToBase64String(bytes, Base64FormattingOptions.InsertLineBreaks));
             var eml = new StringBuilder()
                 .Append($"To: {string.Join(", ", message.To ?? new List<string>())}\r\n")
-                .Append($"Subject: =?utf-8?B?{b64(Encoding.UTF8.GetBytes(message.Subject ?? ""))}?=\r\n")
+                .Append($"Subject: =?utf-8?B?{Convert.ToBase64String(Encoding.UTF8.GetBytes(message.Subject ?? ""))}?=\r\n")
                 .Append($"MIME-Version: 1.0\r\nContent-Type: multipart/mixed; boundary={cut}\r\n\r\n")
                 .Append($"--{cut}\r\nContent-Type: text/{(message.BodyFormat == EmailBodyFormat.Html ? "html" : "plain")}; charset=utf-8\r\n")
                 .Append($"Content-Transfer-Encoding: base64\r\n\r\n{b64(Encoding.UTF8.GetBytes(message.Body ?? ""))}\r\n");

@@ -84,7 +84,7 @@ namespace Syncfusion.ListView.XForms
         void Rewrap()
         {
             var template = ItemTemplate;
-            list.ItemTemplate = template == null ? null : new DataTemplate(() => new ViewCell { View = (View)template.CreateContent() });
+            list.ItemTemplate = template == null ? null : new DataTemplate(() => { var c = template.CreateContent(); return c as ViewCell ?? new ViewCell { View = (View)c }; });
         }
 
         void OnTapped(object item)

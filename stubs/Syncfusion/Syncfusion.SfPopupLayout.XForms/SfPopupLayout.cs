@@ -107,6 +107,8 @@ namespace Syncfusion.XForms.PopupLayout
         void OnIsOpen(bool open)
         {
             if (!open) { OpenPopups.Remove(this); return; }
+            // Shown over the app's pages, a popup made in code navigates as the app does.
+            if (Parent == null) Parent = Application.Current?.MainPage;
             PopupView.Build(this);
             OpenPopups.Remove(this);
             OpenPopups.Add(this);
