@@ -163,7 +163,7 @@ public class Bank
     {
         var x = ItemOf(db, p);
         var si = p["settlementInfo"];
-        decimal amount = J.D(si?["amount"]);
+        decimal amount = Math.Round(J.D(si?["amount"]), 2) + 0.00m;   // in cents, as the bank books it
         var method = J.S(si?["method"]) ?? "CASH";
         if (!x.i.Methods.Contains(method)) throw new Fail("022", $"Ο τρόπος εξόφλησης {method} δεν υποστηρίζεται από {x.i.Name}");
         var fields = J.Dict(p["paymentOrgIdentification"]?["fields"]);

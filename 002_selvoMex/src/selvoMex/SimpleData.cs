@@ -69,8 +69,8 @@ namespace selvoMex
     }
 
     /// <summary>
-    /// Report rows and their totals by method: CASH, CARD and, for any other method, the cash
-    /// advances (withdrawals paid out in cash).
+    /// Report rows and the totals of the completed ones by method: CASH, CARD and, for any other
+    /// method, the cash advances (withdrawals paid out in cash).
     /// </summary>
     public class SimpleGrid
     {
@@ -86,9 +86,16 @@ namespace selvoMex
 
         public SimpleGrid(IEnumerable<DailyTransaction> transactions)
         {
-            foreach (var row in transactions.Select(ToRow))
+            var paid = new List<grid>();
+            foreach (var t in transactions)
             {
+                var row = ToRow(t);
                 GridList.Add(row);
+                // Only completed payments count: a cancelled one was refunded, a pending or failed
+                // one was never paid.
+                if (!string.Equals(t.status, "COMPLETED", StringComparison.OrdinalIgnoreCase))
+                    continue;
+                paid.Add(row);
                 totalPaidvalue += row.Amount;
                 totalcommision += row.Commission;
                 totalmerchantcommision += row.merchantCommission;
@@ -105,7 +112,7 @@ namespace selvoMex
                         break;
                 }
             }
-            TOTAL_LIST = GridList.GroupBy(r => new { r.PaymentDescription, r.PaidType })
+            TOTAL_LIST = paid.GroupBy(r => new { r.PaymentDescription, r.PaidType })
                 .Select(g => new TotalLine { AccountDescr = g.Key.PaymentDescription, PaidType = g.Key.PaidType, Amount = g.Sum(r => r.Amount), Promitheia = g.Sum(r => r.Commission) })
                 .ToList();
         }

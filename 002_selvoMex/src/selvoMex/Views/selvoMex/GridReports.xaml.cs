@@ -66,6 +66,9 @@ namespace selvoMex.Views.selvoMex
         protected override void OnAppearing()
 		{
 			base.OnAppearing();			
+            // The menus that open this page leave their loading indicator up; it ends here, as in
+            // PaymentsReport.
+            _ = myGlobals.HideIndicator();
             // Index 2 is re-selected after every load. The XAML sets SelectionMode to None, so the
             // effect of this depends on the grid.
             dataGrid.SelectedIndex = 2;

@@ -702,8 +702,11 @@ namespace selvoMex.Views.selvoMex
             await this.Navigation.PushModalAsync(new GridReports(true));
         }
 
-        void SfButton_Clicked_4(System.Object sender, System.EventArgs e)
+        // The day's payments report; PaymentsReport hides the indicator when it appears.
+        async void SfButton_Clicked_4(System.Object sender, System.EventArgs e)
         {
+            await myGlobals.LoadingIndicator("Λήψη λίστας συναλλαγών.", myGlobals.IndicatorType.Processing, true);
+            await this.Navigation.PushModalAsync(new PaymentsReport(await AppHelper.GetDailyTransactions(DateTime.Today, DateTime.Today)));
         }
 
         async void SfButton_Clicked_5(System.Object sender, System.EventArgs e)

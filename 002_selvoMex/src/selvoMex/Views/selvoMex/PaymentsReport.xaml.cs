@@ -19,10 +19,9 @@ namespace selvoMex.Views.selvoMex
     {
         SimpleGrid mygrid;
         /// <summary>
-        /// Report date printed in the email and receipt headers. It is only assigned when a date is
-        /// picked, so reports made before that use the default DateTime value.
+        /// Report date printed in the email and receipt headers: today's until a date is picked.
         /// </summary>
-        DateTime dt;
+        DateTime dt = DateTime.Today;
         /// <summary>
         /// Holds the day's transactions and totals shown on this page. The constructor binds the
         /// passed grid, and picking a date replaces it with a freshly loaded one.
