@@ -214,6 +214,15 @@ namespace Xamarin.Forms.Platform.Android
             return _openPopups?.GetValue(null) as IList;
         }
 
+        // The popup shown: the last one opened over the page on top (a page pushed later covers
+        // the popups of the pages below it).
+        View TopPopup() => OpenPopups()?.Cast<View>().LastOrDefault(p =>
+        {
+            Element e = p.Parent;
+            while (e != null && !(e is Page)) e = e.Parent;
+            return e == null || e == CurrentPage;
+        });
+
         // ---- commands ----
 
         public void Quit() => _quit = true;
@@ -255,7 +264,7 @@ namespace Xamarin.Forms.Platform.Android
                 Choose(d, d.Cancel);
                 return;
             }
-            var popup = OpenPopups()?.Cast<object>().LastOrDefault();
+            var popup = TopPopup();
             if (popup != null)
             {
                 // A back press closes a popup unless it is set to stay open.
@@ -353,7 +362,7 @@ namespace Xamarin.Forms.Platform.Android
             if (top == null) return "(no page)";
             string path = string.Join(" › ", new[] { _app.MainPage }.Concat(_modals.Stack).Where(p => p != null).Select(p => p == top ? Name(p) : p.GetType().Name));
             o.Add("════ " + path + " ════");
-            var popup = OpenPopups()?.Cast<View>().LastOrDefault();
+            var popup = TopPopup();
             if (_dialogs.Count > 0) DialogLines(_dialogs[_dialogs.Count - 1], o);
             else if (popup != null)
             {
@@ -463,6 +472,9 @@ namespace Xamarin.Forms.Platform.Android
                     string text = Icons(l.FormattedText != null ? string.Concat(l.FormattedText.Spans.Select(s => s.Text)) : l.Text);
                     if (!string.IsNullOrWhiteSpace(text)) o.AddRange(text.Replace("\r", "").Split('\n'));
                     break;
+                // Buttons that keep a checked state (a vendor's check box or radio) show it.
+                case Button b when b.GetType().GetProperty("IsChecked")?.GetValue(b) is bool on:
+                    Press(b, (b.GetType().Name.Contains("Radio") ? (on ? "(•) " : "( ) ") : (on ? "[x] " : "[ ] ")) + Icons(b.Text), b.SendClicked, o); break;
                 case Button b: Press(b, string.IsNullOrWhiteSpace(b.Text) ? ContentText(b) ?? Describe(b) : Icons(b.Text.Trim()), b.SendClicked, o); break;
                 case ImageButton ib: Press(ib, Describe(ib), ib.SendClicked, o); break;
                 case Entry en: Field(en, en.Placeholder, en.IsPassword, en.Text, s => en.Text = s, en.SendCompleted, o); break;
@@ -492,9 +504,28 @@ namespace Xamarin.Forms.Platform.Android
                     break;
                 case StackLayout s when s.Orientation == StackOrientation.Horizontal: Line(s.Children, o); break;
                 case Layout<View> lay: foreach (var c in lay.Children) Render(c, o); break;
+                case Image im when im.Source is StreamImageSource ss && im.StyleId != null && Saved(im, ss) is string path: o.Add($"(image {im.StyleId}: {path})"); break;
                 case Image _: case BoxView _: break;
                 default: Generic(e, o); break;
             }
+        }
+
+        // A named picture made in the app (a QR code, say) is written to a file, where a camera or
+        // a viewer can take it: SELVOMEX_DEVICE_DIR (default: the temp folder's selvomex/)/<name>.png.
+        readonly ConditionalWeakTable<ImageSource, string> _saved = new ConditionalWeakTable<ImageSource, string>();
+        string Saved(Image im, StreamImageSource src)
+        {
+            if (_saved.TryGetValue(src, out var path)) return path;
+            var dir = Environment.GetEnvironmentVariable("SELVOMEX_DEVICE_DIR") ?? Path.Combine(Path.GetTempPath(), "selvomex");
+            Directory.CreateDirectory(dir);
+            path = Path.Combine(dir, im.StyleId + ".png");
+            using (var from = src.Stream(CancellationToken.None).Result)
+            {
+                if (from == null) return null;
+                using (var to = File.Create(path)) from.CopyTo(to);
+            }
+            _saved.Add(src, path);
+            return path;
         }
 
         // Children side by side: one line when each gives one line.

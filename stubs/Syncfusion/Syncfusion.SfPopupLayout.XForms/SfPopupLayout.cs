@@ -107,6 +107,9 @@ namespace Syncfusion.XForms.PopupLayout
         void OnIsOpen(bool open)
         {
             if (!open) { OpenPopups.Remove(this); return; }
+            // A popup opened from code shows over the page on top, whose navigation it then uses.
+            if (Parent == null && Application.Current?.MainPage is Page main)
+                Parent = main.Navigation.ModalStack.Count > 0 ? main.Navigation.ModalStack[main.Navigation.ModalStack.Count - 1] : main;
             PopupView.Build(this);
             OpenPopups.Remove(this);
             OpenPopups.Add(this);
