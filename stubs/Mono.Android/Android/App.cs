@@ -124,6 +124,9 @@ namespace Android.App {
 
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
 	public partial class Activity : ContextWrapper {
+		// Mono for Android carries the Windows code pages the app's printers are sent (1253, Greek);
+		// .NET has them once registered.
+		static Activity () { System.Text.Encoding.RegisterProvider (System.Text.CodePagesEncodingProvider.Instance); }
 		public Activity () { Application.Context = this; }
 		public Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Intent Intent { get; set; } = new Intent ();
