@@ -23,7 +23,7 @@ namespace selvoMex.Tests
     {
         readonly WebApplication app;
         readonly X509Certificate2 ca;
-        readonly string dir = Path.Combine(Path.GetTempPath(), "selvomex-server-" + Guid.NewGuid().ToString("N"));
+        internal readonly string dir = Path.Combine(Path.GetTempPath(), "selvomex-server-" + Guid.NewGuid().ToString("N"));
 
         public ServerFixture()
         {
