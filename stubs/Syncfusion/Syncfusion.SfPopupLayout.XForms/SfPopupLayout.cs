@@ -107,9 +107,14 @@ namespace Syncfusion.XForms.PopupLayout
         void OnIsOpen(bool open)
         {
             if (!open) { OpenPopups.Remove(this); return; }
-            // A popup opened from code sits over the app's page, so its Navigation is the page's.
+            // A popup opened from code shows over the page on top, whose navigation it then uses.
             // It keeps its own binding context.
-            if (Parent == null) { var context = BindingContext; Parent = Application.Current?.MainPage; BindingContext = context; }
+            if (Parent == null && Application.Current?.MainPage is Page main)
+            {
+                var context = BindingContext;
+                Parent = main.Navigation.ModalStack.Count > 0 ? main.Navigation.ModalStack[main.Navigation.ModalStack.Count - 1] : main;
+                BindingContext = context;
+            }
             PopupView.Build(this);
             OpenPopups.Remove(this);
             OpenPopups.Add(this);
