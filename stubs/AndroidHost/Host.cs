@@ -28,8 +28,17 @@ namespace AndroidHost
             TextRenderer.Current.AddCommand("scan", code => Android.Runtime.StandInScanner.Enqueue(code));
             // A keyboard-wedge (USB) scanner: it types the code as key presses, then Enter.
             TextRenderer.Current.AddCommand("keys", Keys);
-            System.Console.WriteLine("devices: scan CODE (the terminal's scanner reads CODE next) | keys CODE (a USB scanner types CODE)");
+            // Android sends the app to the background (another app in front) and brings it back.
+            TextRenderer.Current.AddCommand("sleep", _ => Lifecycle("OnPause", "OnStop"));
+            TextRenderer.Current.AddCommand("resume", _ => Lifecycle("OnStart", "OnResume"));
+            System.Console.WriteLine("devices: scan CODE (the terminal's scanner reads CODE next) | keys CODE (a USB scanner types CODE) | sleep, resume (app to background and back)");
             TextRenderer.Current.Run();
+        }
+
+        static void Lifecycle(params string[] steps)
+        {
+            foreach (var step in steps)
+                typeof(Activity).GetMethod(step, BindingFlags.Instance | BindingFlags.NonPublic, null, System.Type.EmptyTypes, null).Invoke(selvoMex.Droid.MainActivity.Instance, null);
         }
 
         static void Keys(string text)

@@ -62,7 +62,8 @@ public static class ServerApp
         app.MapPost("/hubs/SpotHub/notify", async (string serial, string from, string text, Microsoft.AspNetCore.SignalR.IHubContext<SpotHub> hub) =>
         {
             store.Write(db => { db.HubQueue.Add(new HubNote { Serial = serial, From = from ?? "selvoMex", Text = text }); return 0; });
-            await SpotHub.Deliver(hub.Clients.Group(serial), store, serial);
+            // A terminal that is not joined gets the message when it joins.
+            if (SpotHub.Online.Values.Contains(serial)) await SpotHub.Deliver(hub.Clients.Group(serial), store, serial);
             return Results.Ok();
         });
 

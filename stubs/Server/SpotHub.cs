@@ -16,6 +16,7 @@ public class SpotHub : Hub
         if (parts.Length != 2 || parts[1] != key) throw new HubException("Access denied");
         await Groups.AddToGroupAsync(Context.ConnectionId, parts[0]);
         Context.Items["serial"] = parts[0];
+        Online[Context.ConnectionId] = parts[0];
         await Clients.Others.SendAsync("JoinChatHub", parts[0]);
         await Deliver(Clients.Caller, st, parts[0]);
     }
@@ -24,8 +25,14 @@ public class SpotHub : Hub
     {
         var serial = who?.Split('|')[0];
         await Groups.RemoveFromGroupAsync(Context.ConnectionId, serial);
+        Online.TryRemove(Context.ConnectionId, out _);
         await Clients.Others.SendAsync("LeaveChatHub", serial);
     }
+
+    /// <summary>The serials of the terminals joined now, by connection.</summary>
+    public static readonly System.Collections.Concurrent.ConcurrentDictionary<string, string> Online = new();
+
+    public override Task OnDisconnectedAsync(Exception e) { Online.TryRemove(Context.ConnectionId, out _); return base.OnDisconnectedAsync(e); }
 
     public Task SendMessage(string user, string message) => Clients.All.SendAsync("ReceiveMessage", user, message);
 

@@ -12,5 +12,16 @@ namespace Xamarin.Forms.Platform.Android
             if (TextRenderer.Current == null) throw new InvalidOperationException("Call Forms.Init before LoadApplication");
             TextRenderer.Current.Load(application);
         }
+
+        // Forms passes Android's lifecycle on: a stopped activity puts the app to sleep, and
+        // starting it again resumes the app.
+        bool stopped;
+        protected override void OnStop() { base.OnStop(); stopped = true; Application.Current?.SendSleep(); }
+        protected override void OnStart()
+        {
+            base.OnStart();
+            if (stopped) Application.Current?.SendResume();
+            stopped = false;
+        }
     }
 }

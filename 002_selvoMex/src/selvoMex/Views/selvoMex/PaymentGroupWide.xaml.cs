@@ -142,6 +142,14 @@ namespace selvoMex.Views.selvoMex
                     var rm = e.Message;
                 }
             }
+            try
+            {
+                await myGlobals.InitHubConnection();
+            }
+            catch (Exception e)
+            {
+                var rm = e.Message;
+            }
         }
 
         protected override void OnAppearing()
