@@ -46,6 +46,8 @@ namespace selvoMex
             Thread.CurrentThread.CurrentUICulture = culture;
 
             myGlobals.CurrentUICulture = new CultureInfo("el-GR");
+            ApplicationsPublicVersion = VersionTracking.CurrentVersion;
+            Fx = new FxService(new ExchangerateHostProvider(new HttpClient()), new FrankfurterProvider(new HttpClient()));
 
             // Dividing pixels by density gives device-independent units. For example, 1080 px at
             // density 3.0 gives 360.
