@@ -5,6 +5,7 @@
 // front end finds the popups to show above the page.
 using System;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Windows.Input;
 using Syncfusion.XForms.Core;
 using Xamarin.Forms;
@@ -107,6 +108,9 @@ namespace Syncfusion.XForms.PopupLayout
         void OnIsOpen(bool open)
         {
             if (!open) { OpenPopups.Remove(this); return; }
+            // A popup opened from code shows over the page on top, and navigates through it.
+            var main = Application.Current?.MainPage;
+            if (Parent == null && main != null) Parent = main.Navigation.ModalStack.LastOrDefault() ?? main;
             PopupView.Build(this);
             OpenPopups.Remove(this);
             OpenPopups.Add(this);
