@@ -1,6 +1,8 @@
 // Stands in for Syncfusion's SfPdfViewer (Syncfusion.SfPdfViewer.XForms): it keeps the loaded PDF's
-// bytes, counts its pages from the document's page objects and shows a line naming the document.
+// bytes, counts its pages from the document's page objects and shows a line naming the document,
+// then the text its pages draw.
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using Syncfusion.XForms.Core;
@@ -32,7 +34,10 @@ namespace Syncfusion.SfPdfViewer.XForms
             Document = copy.ToArray();
             // Every page of a PDF is an object of /Type /Page (the page tree nodes are /Pages).
             PageCount = Regex.Matches(Encoding.Latin1.GetString(Document), @"/Type\s*/Page(?![a-zA-Z])").Count;
-            label.Text = $"PDF document: {PageCount} page(s), {Document.Length} bytes";
+            // The text a page shows: the strings of its uncompressed content's Tj and ' operators.
+            var text = Regex.Matches(Encoding.Latin1.GetString(Document), @"\(((?:\\.|[^\\)])*)\)\s*(?:Tj|')")
+                .Select(m => Regex.Replace(m.Groups[1].Value, @"\\(.)", "$1"));
+            label.Text = string.Join("\n", new[] { $"PDF document: {PageCount} page(s), {Document.Length} bytes" }.Concat(text));
         }
     }
 }
