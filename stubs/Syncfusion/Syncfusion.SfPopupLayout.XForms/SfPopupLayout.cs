@@ -5,6 +5,7 @@
 // front end finds the popups to show above the page.
 using System;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Windows.Input;
 using Syncfusion.XForms.Core;
 using Xamarin.Forms;
