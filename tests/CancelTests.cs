@@ -26,8 +26,9 @@ namespace selvoMex.Tests
             System.Environment.SetEnvironmentVariable("SELVOMEX_RECEIPT_FILE", Receipt);
             Syncfusion.XForms.PopupLayout.SfPopupLayout.OpenPopups.Clear();   // those of apps started before
             AndroidHost.Host.Launch();
-            for (int i = 0; i < 100 && !R.Screen.Contains("Application update"); i++) R.RunUntilIdle(100);
-            Tap("Όχι");   // no update now
+            // The hub's welcome comes to a terminal's first start.
+            for (int i = 0; i < 30 && !R.Screen.Contains("Εντάξει"); i++) R.RunUntilIdle(100);
+            if (R.Screen.Contains("Εντάξει")) Tap("Εντάξει");
         }
 
         public static T Wait<T>(Task<T> task)
