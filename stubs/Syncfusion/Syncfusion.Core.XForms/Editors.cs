@@ -13,6 +13,8 @@ namespace Syncfusion.SfAutoComplete.XForms
 
     public class SfAutoComplete : Entry
     {
+        /// <summary>The box's text starts empty, not null.</summary>
+        public SfAutoComplete() => Text = "";
         public SuggestionMode SuggestionMode { get; set; }
         public IEnumerable AutoCompleteSource { get; set; }
 

@@ -107,6 +107,9 @@ namespace Syncfusion.XForms.PopupLayout
         void OnIsOpen(bool open)
         {
             if (!open) { OpenPopups.Remove(this); return; }
+            // A popup shown on its own belongs to the page on top: its Navigation and resources are that page's.
+            var page = Application.Current?.MainPage;
+            if (Parent == null && page != null) Parent = page.Navigation.ModalStack.Count > 0 ? page.Navigation.ModalStack[page.Navigation.ModalStack.Count - 1] : page;
             PopupView.Build(this);
             OpenPopups.Remove(this);
             OpenPopups.Add(this);
