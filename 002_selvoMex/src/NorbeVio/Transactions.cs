@@ -849,11 +849,9 @@ namespace NorbeVio
                 var favorites = new List<Payment>();
                 for (int slot = 1; slot <= 20; slot++)
                 {
-                    // the last two slots read the setting one number ahead
-                    int settingNumber = slot < 19 ? slot : slot + 1;
                     // A missing setting comes back as "", which matches no legacy code. That slot
                     // then gets a placeholder.
-                    string favoriteLegacyCode = AppHelper.ReadSetting("PAYIDD" + settingNumber.ToString("00"), "");
+                    string favoriteLegacyCode = AppHelper.ReadSetting("PAYIDD" + slot.ToString("00"), "");
                     Payment favorite = PaymentsList.payload.payments.Find(x => x.legacyCode == favoriteLegacyCode);
                     if (favorite == null)
                         favorite = new Payment { id = "PAYIDD" + slot.ToString("00"), categoryName = "NONE", legacyCode = "0000", name = "..." };
