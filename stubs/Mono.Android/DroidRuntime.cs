@@ -12,4 +12,11 @@ namespace Android.Runtime
         /// <summary>Android fixes the ids of library resources here; the app's resource ids are final constants, so there is nothing to update.</summary>
         public static void UpdateIdValues() { }
     }
+
+    /// <summary>Android's runtime carries the legacy code pages (e.g. windows-1253 of Greek receipts).</summary>
+    static class CodePages
+    {
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void Register() => System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance);
+    }
 }

@@ -214,6 +214,9 @@ namespace Xamarin.Forms.Platform.Android
             return _openPopups?.GetValue(null) as IList;
         }
 
+        // A popup shown on its own belongs to the page that was on top (its parent) and is seen while that page is.
+        Element TopPopup() => OpenPopups()?.Cast<Element>().LastOrDefault(p => !(p.Parent is Page owner) || owner == CurrentPage);
+
         // ---- commands ----
 
         public void Quit() => _quit = true;
@@ -255,7 +258,7 @@ namespace Xamarin.Forms.Platform.Android
                 Choose(d, d.Cancel);
                 return;
             }
-            var popup = OpenPopups()?.Cast<object>().LastOrDefault();
+            var popup = TopPopup();
             if (popup != null)
             {
                 // A back press closes a popup unless it is set to stay open.
@@ -353,7 +356,7 @@ namespace Xamarin.Forms.Platform.Android
             if (top == null) return "(no page)";
             string path = string.Join(" › ", new[] { _app.MainPage }.Concat(_modals.Stack).Where(p => p != null).Select(p => p == top ? Name(p) : p.GetType().Name));
             o.Add("════ " + path + " ════");
-            var popup = OpenPopups()?.Cast<View>().LastOrDefault();
+            var popup = TopPopup();
             if (_dialogs.Count > 0) DialogLines(_dialogs[_dialogs.Count - 1], o);
             else if (popup != null)
             {
