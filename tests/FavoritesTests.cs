@@ -1,0 +1,34 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace selvoMex.Tests
+{
+    [Collection("App")]
+    public class FavoritesTests : IClassFixture<ServerFixture>
+    {
+        // From a biller's form its favourite is put on the first and the 19th tile; after a restart
+        // both tiles show it and one opens its form, where the 19th mark is taken off again.
+        [Fact]
+        public void MarksOutliveRestartAndOpenThePayment()
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "selvomex-fav-" + Guid.NewGuid().ToString("N"));
+            Ui.SignedIn(dir);
+            Ui.Tap("Ενέργεια");
+            Ui.Tap("ELPEDISON Ιδιώτες");
+            Ui.Tap("‹F318›");
+            Ui.Tap("...");
+            Ui.Tap("...", 17);
+
+            Ui.SignedIn(dir);
+            Ui.Tap("Συχνές Πληρωμές");
+            Assert.Equal(2, Ui.Wait("...").Split("< ELPEDISON Ιδιώτες >").Length - 1);
+            Ui.Tap("ELPEDISON Ιδιώτες", 1);
+            Ui.Wait("Κωδικός πληρωμής");
+            Ui.Tap("‹F318›");
+            Ui.Tap("ELPEDISON Ιδιώτες", 1);
+            Assert.Equal("0000", AppHelper.ReadSetting("PAYIDD19", ""));
+            Assert.Equal("90657", AppHelper.ReadSetting("PAYIDD01", ""));
+        }
+    }
+}
