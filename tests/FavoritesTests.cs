@@ -13,20 +13,20 @@ namespace selvoMex.Tests
         public void MarksOutliveRestartAndOpenThePayment()
         {
             var dir = Path.Combine(Path.GetTempPath(), "selvomex-fav-" + Guid.NewGuid().ToString("N"));
-            Ui.SignedIn(dir);
-            Ui.Tap("Ενέργεια");
-            Ui.Tap("ELPEDISON Ιδιώτες");
-            Ui.Tap("‹F318›");
-            Ui.Tap("...");
-            Ui.Tap("...", 17);
+            Terminal.SignedIn(dir);
+            Terminal.Tap("Ενέργεια");
+            Terminal.Tap("ELPEDISON Ιδιώτες");
+            Terminal.Tap("‹F318›");
+            Terminal.Tap("...");
+            Terminal.Tap("...", 17);
 
-            Ui.SignedIn(dir);
-            Ui.Tap("Συχνές Πληρωμές");
-            Assert.Equal(2, Ui.Wait("...").Split("< ELPEDISON Ιδιώτες >").Length - 1);
-            Ui.Tap("ELPEDISON Ιδιώτες", 1);
-            Ui.Wait("Κωδικός πληρωμής");
-            Ui.Tap("‹F318›");
-            Ui.Tap("ELPEDISON Ιδιώτες", 1);
+            Terminal.SignedIn(dir);
+            Terminal.Tap("Συχνές Πληρωμές");
+            Assert.Equal(2, Terminal.Wait("...").Split("< ELPEDISON Ιδιώτες >").Length - 1);
+            Terminal.Tap("ELPEDISON Ιδιώτες", 1);
+            Terminal.Wait("Κωδικός πληρωμής");
+            Terminal.Tap("‹F318›");
+            Terminal.Tap("ELPEDISON Ιδιώτες", 1);
             Assert.Equal("0000", AppHelper.ReadSetting("PAYIDD19", ""));
             Assert.Equal("90657", AppHelper.ReadSetting("PAYIDD01", ""));
         }

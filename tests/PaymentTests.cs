@@ -12,7 +12,7 @@ using Xunit;
 namespace selvoMex.Tests
 {
     /// <summary>The app on the text renderer, used by its screen: elements are found by their labels.</summary>
-    internal static class Ui
+    internal static class Terminal
     {
         static TextRenderer R => TextRenderer.Current;
 
@@ -74,30 +74,30 @@ namespace selvoMex.Tests
             var dir = Path.Combine(Path.GetTempPath(), "selvomex-pay-" + Guid.NewGuid().ToString("N"));
             var receipt = Path.Combine(dir, "receipt.txt");
             System.Environment.SetEnvironmentVariable("SELVOMEX_RECEIPT_FILE", receipt);
-            Ui.SignedIn(dir);
+            Terminal.SignedIn(dir);
             AppHelper.PrnType = AppHelper.PrinterTypes.Zenvotra;
-            decimal before = Ui.Balance();
+            decimal before = Terminal.Balance();
             try
             {
-                Assert.DoesNotContain("could not be shown", Ui.Wait("Δήμοι/Ύδρευση"));
-                Ui.Tap("Τηλεπικοινωνίες");
-                Assert.Contains("VODAFONE ΚΙΝΗΤΗ", Ui.Wait("COSMOTE ΚΙΝΗΤΗ"));
-                Ui.Tap("FORTHNET");
-                Ui.Type("Κωδικός πληρωμής", "00000001234569400011");
-                Ui.Type("Ποσό", "15");
-                Ui.Tap("ΜΕΤΡΗΤΑ");
-                Ui.Wait("Παρακαλώ συμπληρώστε όλα τα στοιχεία");
-                Ui.Tap("Εντάξει");
-                Ui.Type("Ονοματεπώνυμο", "ΝΙΚΟΣ ΑΛΕΞΙΟΥ");
-                Ui.Tap("ΜΕΤΡΗΤΑ");
-                Assert.Contains("15,60 €", Ui.Wait("0,60 €"));
-                Ui.Tap("ΟΛΟΚΛΗΡΩΣΗ & ΠΛΗΡΩΜΗ");
+                Assert.DoesNotContain("could not be shown", Terminal.Wait("Δήμοι/Ύδρευση"));
+                Terminal.Tap("Τηλεπικοινωνίες");
+                Assert.Contains("VODAFONE ΚΙΝΗΤΗ", Terminal.Wait("COSMOTE ΚΙΝΗΤΗ"));
+                Terminal.Tap("FORTHNET");
+                Terminal.Type("Κωδικός πληρωμής", "00000001234569400011");
+                Terminal.Type("Ποσό", "15");
+                Terminal.Tap("ΜΕΤΡΗΤΑ");
+                Terminal.Wait("Παρακαλώ συμπληρώστε όλα τα στοιχεία");
+                Terminal.Tap("Εντάξει");
+                Terminal.Type("Ονοματεπώνυμο", "ΝΙΚΟΣ ΑΛΕΞΙΟΥ");
+                Terminal.Tap("ΜΕΤΡΗΤΑ");
+                Assert.Contains("15,60 €", Terminal.Wait("0,60 €"));
+                Terminal.Tap("ΟΛΟΚΛΗΡΩΣΗ & ΠΛΗΡΩΜΗ");
                 for (int i = 0; i < 200 && !(File.Exists(receipt) && File.ReadAllText(receipt).Contains("cut")); i++) TextRenderer.Current.RunUntilIdle(50, 200);
 
                 var paper = File.ReadAllText(receipt);
                 Assert.Contains("ΝΙΚΟΣ ΑΛΕΞΙΟΥ", paper);
                 Assert.Contains(": " + AppHelper.transactions.SimpleData.TransactionCode + "]", paper);   // its barcode
-                Assert.Equal(before - 15.60m, Ui.Balance());
+                Assert.Equal(before - 15.60m, Terminal.Balance());
             }
             finally { AppHelper.PrnType = AppHelper.PrinterTypes.None; }
         }
