@@ -46,12 +46,12 @@ namespace selvoMex
                 return null;
             }
 
-            // A value with no '|' whose first part is not a known resource throws IndexOutOfRange.
+            // A value with no '|' falls back to its only name.
             var urikeys = aa.Split('|');
             if (myGlobals.AppesourceNames.Contains(urikeys[0]))
                 imageSource = ImageSource.FromResource(urikeys[0], System.Reflection.Assembly.GetExecutingAssembly());
             else
-                imageSource = ImageSource.FromResource(urikeys[1], System.Reflection.Assembly.GetExecutingAssembly());
+                imageSource = ImageSource.FromResource(urikeys[urikeys.Length - 1], System.Reflection.Assembly.GetExecutingAssembly());
 
             return imageSource;
         }

@@ -107,6 +107,9 @@ namespace Syncfusion.XForms.PopupLayout
         void OnIsOpen(bool open)
         {
             if (!open) { OpenPopups.Remove(this); return; }
+            // A popup opened from code sits over the app's page, so its Navigation is the page's.
+            // It keeps its own binding context.
+            if (Parent == null) { var context = BindingContext; Parent = Application.Current?.MainPage; BindingContext = context; }
             PopupView.Build(this);
             OpenPopups.Remove(this);
             OpenPopups.Add(this);

@@ -8,7 +8,8 @@ namespace selvoMex.Helper.DilogBoxes
 {
     /// <summary>
     /// The busy popup of myGlobals.LoadingIndicator: an animation chosen by the indicator type and
-    /// the message. It stays until myGlobals.HideIndicator sends "Hi" from App.
+    /// the message. It stays until myGlobals.HideIndicator sends "Hi" from App, or until a page is
+    /// shown over the page it covers (callers show it and then push the page that was loading).
     /// </summary>
     class ViewIndi : SfPopupLayout
     {
@@ -44,6 +45,11 @@ namespace selvoMex.Helper.DilogBoxes
                     new Label { Text = message, HorizontalTextAlignment = TextAlignment.Center }
                 }
             });
+            var page = Application.Current?.MainPage;
+            if (page?.Navigation.ModalStack.Count > 0) page = page.Navigation.ModalStack[page.Navigation.ModalStack.Count - 1];
+            EventHandler gone = null;
+            gone = (s, e) => { page.Disappearing -= gone; IsOpen = false; };
+            if (page != null) page.Disappearing += gone;
             Show();
             await Task.Delay(0);
         }
