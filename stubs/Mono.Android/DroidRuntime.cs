@@ -12,4 +12,11 @@ namespace Android.Runtime
         /// <summary>Android fixes the ids of library resources here; the app's resource ids are final constants, so there is nothing to update.</summary>
         public static void UpdateIdValues() { }
     }
+
+    static class CodePages
+    {
+        /// <summary>Mono on Android carries the Windows code pages (I18N) the app encodes with, e.g. windows-1253.</summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void Register() => System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance);
+    }
 }
