@@ -2,8 +2,9 @@
 // TLS, 80 plain) for the host names the code names, which hosts.sh points at 127.0.0.1.
 // Settings (environment or --Key=value): SERVER_DATA (data file, default run/server-data.json),
 // SERVER_RUN_DIR (certificates, files; default the data file's folder), SERVER_IP, SERVER_HTTPS_PORT,
-// SERVER_HTTP_PORT, HubKey.
+// SERVER_HTTP_PORT, ESCPOS_PORT (the network receipt printer), HubKey.
 using System.Net;
+using Microsoft.AspNetCore.Connections;
 using System.Reflection;
 using System.Text.Encodings.Web;
 using selvoMex.Server;
@@ -31,6 +32,7 @@ public static class ServerApp
         {
             k.Listen(ip, int.Parse(Get("SERVER_HTTPS_PORT", "443")), o => o.UseHttps(cert));
             k.Listen(ip, int.Parse(Get("SERVER_HTTP_PORT", "80")));
+            k.Listen(ip, int.Parse(Get("ESCPOS_PORT", "9100")), o => o.Run(c => EscPosPrinter.Receive(c, Path.Combine(run, "escpos-printer.bin"))));
         });
         b.Logging.AddSimpleConsole(o => o.SingleLine = true).AddFilter("Microsoft.AspNetCore", LogLevel.Warning);
         b.Services.AddSingleton(store).AddSingleton<Bank>().AddSingleton<PositService>().AddSingleton<Company>();
