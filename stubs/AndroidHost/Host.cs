@@ -23,12 +23,17 @@ namespace AndroidHost
 
         static void Main()
         {
+            // The device on the serial port, at the path SerialProt opens (SELVOMEX_SERIAL_PORT=none: no device).
+            var port = System.Environment.GetEnvironmentVariable("SELVOMEX_SERIAL_PORT") ?? "/dev/ttymxc4";
+            if (port != "none" && !Android.Runtime.StandInSerialDevice.Start(port))
+                System.Console.WriteLine($"serial device: {port} cannot be made here");
             Launch();
             // A code held ready for the terminal's scanner: the next scan reads it.
             TextRenderer.Current.AddCommand("scan", code => Android.Runtime.StandInScanner.Enqueue(code));
             // A keyboard-wedge (USB) scanner: it types the code as key presses, then Enter.
             TextRenderer.Current.AddCommand("keys", Keys);
-            System.Console.WriteLine("devices: scan CODE (the terminal's scanner reads CODE next) | keys CODE (a USB scanner types CODE)");
+            TextRenderer.Current.AddCommand("paper", state => Android.Runtime.StandInPrinter.OutOfPaper = state.Trim() == "out");
+            System.Console.WriteLine("devices: scan CODE (the terminal's scanner reads CODE next) | keys CODE (a USB scanner types CODE) | paper out|in (the terminal printer's paper)");
             TextRenderer.Current.Run();
         }
 

@@ -46,16 +46,19 @@ namespace SerialPort.SerialPortWrapper
             port.Open();
         }
 
-        /// <summary>Reads up to count bytes; 0 when none came within the read timeout.</summary>
+        /// <summary>Reads up to count bytes; 0 when none came within the read timeout, or the port is closed.</summary>
         public int Read(byte[] buffer, int offset, int count)
         {
+            if (!port.IsOpen) return 0;
             port.ReadTimeout = Math.Max(1, timeout.ReadConstant + timeout.ReadMultiplier * count);
             try { return port.Read(buffer, offset, count); }
             catch (TimeoutException) { return 0; }
         }
 
+        /// <summary>Writes the bytes; on a closed port nothing goes out.</summary>
         public void Write(byte[] data, int length)
         {
+            if (!port.IsOpen) return;
             port.WriteTimeout = Math.Max(1, timeout.WriteConstant + timeout.WriteMultiplier * length);
             port.Write(data, 0, length);
         }

@@ -61,10 +61,12 @@ namespace Android.Runtime.Devices {
 				["spaceSet"] = (s, a) => null,
 				["fontSet"] = (s, a) => null,
 				["setFontPath"] = (s, a) => null,
-				["getStatus"] = (s, a) => 0,
+				["getStatus"] = (s, a) => StandInPrinter.OutOfPaper ? 2 : 0,
 				["getDotLine"] = (s, a) => P (s).Buffer.ToString ().Split ('\n').Length * 24,
-				// start prints the collected job and empties the buffer; 0 means printed.
+				// start prints the collected job and empties the buffer; 0 means printed, 2 out of paper.
 				["start"] = (s, a) => {
+					if (StandInPrinter.OutOfPaper)
+						return 2;
 					Paper (P (s).Buffer.ToString ());
 					P (s).Buffer.Clear ();
 					return 0;

@@ -12,6 +12,7 @@ namespace Android.Runtime {
 	public static class StandInScanner {
 		static readonly Queue<string> codes = new Queue<string> ();
 		public static void Enqueue (string code) { lock (codes) codes.Enqueue (code); }
+		internal static bool TryTake (out string code) { lock (codes) return codes.TryDequeue (out code); }
 
 		internal static string Next ()
 		{
@@ -21,6 +22,13 @@ namespace Android.Runtime {
 			Console.Write ("scanner> ");
 			return Console.ReadLine ()?.Trim ();
 		}
+	}
+}
+
+namespace Android.Runtime {
+	/// <summary>The terminal printer's paper: while it is out, the DAL printer reports status 2 and prints nothing.</summary>
+	public static class StandInPrinter {
+		public static volatile bool OutOfPaper;
 	}
 }
 
