@@ -73,7 +73,7 @@ namespace Android.Webkit
         static List<string> TextLines(string html)
         {
             html = Regex.Replace(html, @"<(script|style|head)[\s\S]*?</\1>", "", RegexOptions.IgnoreCase);
-            html = Regex.Replace(html, @"<br\s*/?>|</(p|div|tr|h\d|li|table)>", "\n", RegexOptions.IgnoreCase);
+            html = Regex.Replace(html, @"<br\s*/?>|</(p|div|tr|h\d|li|table|center)>", "\n", RegexOptions.IgnoreCase);
             html = Regex.Replace(html, @"</t[dh]>", " ", RegexOptions.IgnoreCase);
             var text = WebUtility.HtmlDecode(Regex.Replace(html, "<[^>]*>", ""));
             return text.Split('\n').Select(l => Regex.Replace(l, @"\s+", " ").Trim()).Where(l => l.Length > 0).ToList();

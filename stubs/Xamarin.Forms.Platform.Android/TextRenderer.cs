@@ -304,10 +304,12 @@ namespace Xamarin.Forms.Platform.Android
             }) { IsBackground = true };
             reader.Start();
             bool dirty = true;
+            var since = DateTime.UtcNow;
             while (!_quit)
             {
-                if (_loop.RunOne(TimeSpan.FromMilliseconds(50))) dirty = true;
-                if (dirty && _loop.Pending == 0 && !_quit)
+                if (_loop.RunOne(TimeSpan.FromMilliseconds(50)) && !dirty) { dirty = true; since = DateTime.UtcNow; }
+                // Shown once the queue is empty, or after a second of work that keeps coming (a device polled on the main thread).
+                if (dirty && (_loop.Pending == 0 || (DateTime.UtcNow - since).TotalSeconds > 1) && !_quit)
                 {
                     dirty = false;
                     string s = Build();

@@ -60,7 +60,11 @@ namespace ZXing.Net.Mobile.Forms
         public static Result Decode(string file, MobileBarcodeScanningOptions options)
         {
             if (string.IsNullOrEmpty(file) || !File.Exists(file)) return null;
-            using var image = SixLabors.ImageSharp.Image.Load<L8>(file);
+            SixLabors.ImageSharp.Image<L8> loaded;
+            // A file still being written is a frame without a code.
+            try { loaded = SixLabors.ImageSharp.Image.Load<L8>(file); }
+            catch (Exception e) when (e is IOException || e is SixLabors.ImageSharp.ImageFormatException) { return null; }
+            using var image = loaded;
             var pixels = new byte[image.Width * image.Height];
             image.CopyPixelDataTo(pixels);
             var reader = new BarcodeReaderGeneric();
