@@ -3721,8 +3721,10 @@ namespace NorbeVio
 							html += lines[x].Cmd;
 						}
 						html += "</pre></body></html>";
-						// The page is rendered 384 dots wide.
-						await jalreraPos.PrintHtmlAsync(html, 384);
+						// The page is rendered 384 dots wide. A printer that is not ready says why.
+						string notReady = await jalreraPos.PrintHtmlAsync(html, 384);
+						if (notReady != null)
+							await selvoMex.Helper.DilogBoxes.Dlg.MessageBox("selvoMex", notReady, selvoMex.Helper.DilogBoxes.Dlg.MsgTypes.OK, false);
 					}
 					// The connection is closed and true is returned whether or not the printer was
 					// connected.

@@ -778,14 +778,13 @@ namespace selvoMex.Views.selvoMex
                     {
                         if (AppHelper.PrnType == AppHelper.PrinterTypes.Serial)
                         {
-                            // On serial printers a barcode read closes this form after parsing, in
-                            // addition to starting the auto-scan below.
+                            // On serial printers the serial reader's code is parsed into this form,
+                            // in addition to starting the auto-scan below.
                             DependencyService.Get<iSerial>().ReadBarcode(async delegate (string obj)
                             {
                                 await myGlobals.HideIndicator();
                                 myGlobals.isUSBScanning = false;
                                 await BarcodeData(obj);
-                                this.IsOpen = false;
                             });
                         }
 
