@@ -920,13 +920,12 @@ namespace selvoMex.Views.selvoMex
                         if (AppHelper.PrnType == AppHelper.PrinterTypes.Zenvotra && AppHelper.ZENVOTRA2D)
                         {
                             DependencyService.Get<iZenvotra2DScan>().Zenvotra2DInit();
-                            DependencyService.Get<iZenvotra2DScan>().RegisterCallBack(async (obj) =>
+                            Action<string> scanned = null;
+                            DependencyService.Get<iZenvotra2DScan>().RegisterCallBack(scanned = async (obj) =>
                             {
                                 // The callback unregisters and the scanner stops after one read,
                                 // so each start handles a single barcode.
-                                DependencyService.Get<iZenvotra2DScan>().UnregisterCallBack(async (a) =>
-                                {
-                                });
+                                DependencyService.Get<iZenvotra2DScan>().UnregisterCallBack(scanned);
 
                                 await myGlobals.HideIndicator();
                                 await BarcodeData(obj);
@@ -993,11 +992,10 @@ namespace selvoMex.Views.selvoMex
                 if (AppHelper.PrnType == AppHelper.PrinterTypes.Zenvotra && AppHelper.ZENVOTRA2D)
                 {
                     DependencyService.Get<iZenvotra2DScan>().Zenvotra2DInit();
-                    DependencyService.Get<iZenvotra2DScan>().RegisterCallBack(async (obj) =>
+                    Action<string> scanned = null;
+                    DependencyService.Get<iZenvotra2DScan>().RegisterCallBack(scanned = async (obj) =>
                     {
-                        DependencyService.Get<iZenvotra2DScan>().UnregisterCallBack(async (a) =>
-                        {
-                        });
+                        DependencyService.Get<iZenvotra2DScan>().UnregisterCallBack(scanned);
 
                         await myGlobals.HideIndicator();
                         await BarcodeData(obj);
