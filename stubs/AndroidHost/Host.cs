@@ -37,7 +37,7 @@ namespace AndroidHost
             TextRenderer.Current.Run();
         }
 
-        static void Keys(string text)
+        public static void Keys(string text)
         {
             var activity = selvoMex.Droid.MainActivity.Instance;
             foreach (char c in text + "\n")

@@ -26,8 +26,21 @@ namespace Android.App
             _ => base.GetSystemService(name),
         };
 
-        /// <summary>Starts the activity the intent names for a result: as with StartActivity, none besides the app is installed.</summary>
-        public void StartActivityForResult(Intent intent, int requestCode) => this.StartActivity(intent);
+        /// <summary>
+        /// Starts the activity the intent names for a result. The terminal's QR scanner app
+        /// (action com.summi.scan) reads the stand-in scanner's next code and answers with the codes
+        /// it read, as [{TYPE=..., VALUE=code}]; for other intents, as with StartActivity, none
+        /// besides the app is installed.
+        /// </summary>
+        public void StartActivityForResult(Intent intent, int requestCode)
+        {
+            if (intent.Action != "com.summi.scan") { this.StartActivity(intent); return; }
+            var code = StandInScanner.Next();
+            var data = string.IsNullOrEmpty(code) ? null : new Intent().PutExtra("data", $"[{{TYPE=QR_CODE, VALUE={code}}}]");
+            var sync = System.Threading.SynchronizationContext.Current;
+            void Answer() => OnActivityResult(requestCode, data == null ? Result.Canceled : Result.Ok, data);
+            if (sync != null) sync.Post(_ => Answer(), null); else Answer();
+        }
 
         protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
 
