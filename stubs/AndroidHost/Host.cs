@@ -23,15 +23,20 @@ namespace AndroidHost
 
         static void Main()
         {
+            // The device on the serial port, at the path SerialProt opens (SELVOMEX_SERIAL_PORT=none: no device).
+            var port = System.Environment.GetEnvironmentVariable("SELVOMEX_SERIAL_PORT") ?? "/dev/ttymxc4";
+            if (port != "none" && !Android.Runtime.StandInSerialDevice.Start(port))
+                System.Console.WriteLine($"serial device: {port} cannot be made here");
             Launch();
             // A code held ready for the terminal's scanner: the next scan reads it.
             TextRenderer.Current.AddCommand("scan", code => Android.Runtime.StandInScanner.Enqueue(code));
             // A keyboard-wedge (USB) scanner: it types the code as key presses, then Enter.
             TextRenderer.Current.AddCommand("keys", Keys);
+            TextRenderer.Current.AddCommand("paper", state => Android.Runtime.StandInPrinter.OutOfPaper = state.Trim() == "out");
             // Android sends the app to the background (another app in front) and brings it back.
             TextRenderer.Current.AddCommand("sleep", _ => Lifecycle("OnPause", "OnStop"));
             TextRenderer.Current.AddCommand("resume", _ => Lifecycle("OnStart", "OnResume"));
-            System.Console.WriteLine("devices: scan CODE (the terminal's scanner reads CODE next) | keys CODE (a USB scanner types CODE) | sleep, resume (app to background and back)");
+            System.Console.WriteLine("devices: scan CODE (the terminal's scanner reads CODE next) | keys CODE (a USB scanner types CODE) | paper out|in (the terminal printer's paper) | sleep, resume (app to background and back)");
             TextRenderer.Current.Run();
         }
 
@@ -41,7 +46,7 @@ namespace AndroidHost
                 typeof(Activity).GetMethod(step, BindingFlags.Instance | BindingFlags.NonPublic, null, System.Type.EmptyTypes, null).Invoke(selvoMex.Droid.MainActivity.Instance, null);
         }
 
-        static void Keys(string text)
+        public static void Keys(string text)
         {
             var activity = selvoMex.Droid.MainActivity.Instance;
             foreach (char c in text + "\n")

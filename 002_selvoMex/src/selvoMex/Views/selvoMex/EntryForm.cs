@@ -778,14 +778,13 @@ namespace selvoMex.Views.selvoMex
                     {
                         if (AppHelper.PrnType == AppHelper.PrinterTypes.Serial)
                         {
-                            // On serial printers a barcode read closes this form after parsing, in
-                            // addition to starting the auto-scan below.
+                            // On serial printers the serial reader's code is parsed into this form,
+                            // in addition to starting the auto-scan below.
                             DependencyService.Get<iSerial>().ReadBarcode(async delegate (string obj)
                             {
                                 await myGlobals.HideIndicator();
                                 myGlobals.isUSBScanning = false;
                                 await BarcodeData(obj);
-                                this.IsOpen = false;
                             });
                         }
 
@@ -921,13 +920,12 @@ namespace selvoMex.Views.selvoMex
                         if (AppHelper.PrnType == AppHelper.PrinterTypes.Zenvotra && AppHelper.ZENVOTRA2D)
                         {
                             DependencyService.Get<iZenvotra2DScan>().Zenvotra2DInit();
-                            DependencyService.Get<iZenvotra2DScan>().RegisterCallBack(async (obj) =>
+                            Action<string> scanned = null;
+                            DependencyService.Get<iZenvotra2DScan>().RegisterCallBack(scanned = async (obj) =>
                             {
                                 // The callback unregisters and the scanner stops after one read,
                                 // so each start handles a single barcode.
-                                DependencyService.Get<iZenvotra2DScan>().UnregisterCallBack(async (a) =>
-                                {
-                                });
+                                DependencyService.Get<iZenvotra2DScan>().UnregisterCallBack(scanned);
 
                                 await myGlobals.HideIndicator();
                                 await BarcodeData(obj);
@@ -994,11 +992,10 @@ namespace selvoMex.Views.selvoMex
                 if (AppHelper.PrnType == AppHelper.PrinterTypes.Zenvotra && AppHelper.ZENVOTRA2D)
                 {
                     DependencyService.Get<iZenvotra2DScan>().Zenvotra2DInit();
-                    DependencyService.Get<iZenvotra2DScan>().RegisterCallBack(async (obj) =>
+                    Action<string> scanned = null;
+                    DependencyService.Get<iZenvotra2DScan>().RegisterCallBack(scanned = async (obj) =>
                     {
-                        DependencyService.Get<iZenvotra2DScan>().UnregisterCallBack(async (a) =>
-                        {
-                        });
+                        DependencyService.Get<iZenvotra2DScan>().UnregisterCallBack(scanned);
 
                         await myGlobals.HideIndicator();
                         await BarcodeData(obj);
