@@ -13,20 +13,20 @@ namespace selvoMex.Tests
         public void MarksOutliveRestartAndOpenThePayment()
         {
             var dir = Path.Combine(Path.GetTempPath(), "selvomex-fav-" + Guid.NewGuid().ToString("N"));
-            Terminal.SignedIn(dir);
-            Terminal.Tap("Ενέργεια");
-            Terminal.Tap("ELPEDISON Ιδιώτες");
-            Terminal.Tap("‹F318›");
-            Terminal.Tap("...");
-            Terminal.Tap("...", 17);
+            Teller.SignedIn(dir);
+            Teller.Tap("Ενέργεια");
+            Teller.Tap("ELPEDISON Ιδιώτες");
+            Teller.Tap("‹F318›");
+            Teller.Tap("...");
+            Teller.Tap("...", 17);
 
-            Terminal.SignedIn(dir);
-            Terminal.Tap("Συχνές Πληρωμές");
-            Assert.Equal(2, Terminal.Wait("...").Split("< ELPEDISON Ιδιώτες >").Length - 1);
-            Terminal.Tap("ELPEDISON Ιδιώτες", 1);
-            Terminal.Wait("Κωδικός πληρωμής");
-            Terminal.Tap("‹F318›");
-            Terminal.Tap("ELPEDISON Ιδιώτες", 1);
+            Teller.SignedIn(dir);
+            Teller.Tap("Συχνές Πληρωμές");
+            Assert.Equal(2, Teller.Wait("...").Split("< ELPEDISON Ιδιώτες >").Length - 1);
+            Teller.Tap("ELPEDISON Ιδιώτες", 1);
+            Teller.Wait("Κωδικός πληρωμής");
+            Teller.Tap("‹F318›");
+            Teller.Tap("ELPEDISON Ιδιώτες", 1);
             Assert.Equal("0000", AppHelper.ReadSetting("PAYIDD19", ""));
             Assert.Equal("90657", AppHelper.ReadSetting("PAYIDD01", ""));
         }

@@ -12,7 +12,7 @@ using Xunit;
 namespace selvoMex.Tests
 {
     /// <summary>The app on the text renderer, used by its screen: elements are found by their labels.</summary>
-    internal static class Terminal
+    internal static class Teller
     {
         static TextRenderer R => TextRenderer.Current;
 
@@ -74,30 +74,30 @@ namespace selvoMex.Tests
             var dir = Path.Combine(Path.GetTempPath(), "selvomex-pay-" + Guid.NewGuid().ToString("N"));
             var receipt = Path.Combine(dir, "receipt.txt");
             System.Environment.SetEnvironmentVariable("SELVOMEX_RECEIPT_FILE", receipt);
-            Terminal.SignedIn(dir);
+            Teller.SignedIn(dir);
             AppHelper.PrnType = AppHelper.PrinterTypes.Zenvotra;
-            decimal before = Terminal.Balance();
+            decimal before = Teller.Balance();
             try
             {
-                Assert.DoesNotContain("could not be shown", Terminal.Wait("Δήμοι/Ύδρευση"));
-                Terminal.Tap("Τηλεπικοινωνίες");
-                Assert.Contains("VODAFONE ΚΙΝΗΤΗ", Terminal.Wait("COSMOTE ΚΙΝΗΤΗ"));
-                Terminal.Tap("FORTHNET");
-                Terminal.Type("Κωδικός πληρωμής", "00000001234569400011");
-                Terminal.Type("Ποσό", "15");
-                Terminal.Tap("ΜΕΤΡΗΤΑ");
-                Terminal.Wait("Παρακαλώ συμπληρώστε όλα τα στοιχεία");
-                Terminal.Tap("Εντάξει");
-                Terminal.Type("Ονοματεπώνυμο", "ΝΙΚΟΣ ΑΛΕΞΙΟΥ");
-                Terminal.Tap("ΜΕΤΡΗΤΑ");
-                Assert.Contains("15,60 €", Terminal.Wait("0,60 €"));
-                Terminal.Tap("ΟΛΟΚΛΗΡΩΣΗ & ΠΛΗΡΩΜΗ");
+                Assert.DoesNotContain("could not be shown", Teller.Wait("Δήμοι/Ύδρευση"));
+                Teller.Tap("Τηλεπικοινωνίες");
+                Assert.Contains("VODAFONE ΚΙΝΗΤΗ", Teller.Wait("COSMOTE ΚΙΝΗΤΗ"));
+                Teller.Tap("FORTHNET");
+                Teller.Type("Κωδικός πληρωμής", "00000001234569400011");
+                Teller.Type("Ποσό", "15");
+                Teller.Tap("ΜΕΤΡΗΤΑ");
+                Teller.Wait("Παρακαλώ συμπληρώστε όλα τα στοιχεία");
+                Teller.Tap("Εντάξει");
+                Teller.Type("Ονοματεπώνυμο", "ΝΙΚΟΣ ΑΛΕΞΙΟΥ");
+                Teller.Tap("ΜΕΤΡΗΤΑ");
+                Assert.Contains("15,60 €", Teller.Wait("0,60 €"));
+                Teller.Tap("ΟΛΟΚΛΗΡΩΣΗ & ΠΛΗΡΩΜΗ");
                 for (int i = 0; i < 200 && !(File.Exists(receipt) && File.ReadAllText(receipt).Contains("cut")); i++) TextRenderer.Current.RunUntilIdle(50, 200);
 
                 var paper = File.ReadAllText(receipt);
                 Assert.Contains("ΝΙΚΟΣ ΑΛΕΞΙΟΥ", paper);
                 Assert.Contains(": " + AppHelper.transactions.SimpleData.TransactionCode + "]", paper);   // its barcode
-                Assert.Equal(before - 15.60m, Terminal.Balance());
+                Assert.Equal(before - 15.60m, Teller.Balance());
             }
             finally { AppHelper.PrnType = AppHelper.PrinterTypes.None; }
         }

@@ -29,8 +29,8 @@ namespace selvoMex.Tests
                 var received = Task.Run(() => { using var c = printer.AcceptTcpClient(); var m = new System.IO.MemoryStream(); c.GetStream().CopyTo(m); return m.ToArray(); });
                 var data = new SimpleData { DateTime = new DateTime(2024, 5, 3, 10, 30, 0), Terminal = "SLI15000001", PaymentCode = "RF56907730000000001234567",
                                             PaymentDescription = "ΔΕΗ", Total = 35.50m, Commision = 1m, TransactionCode = "000000100001", DeptorName = "ΙΩΑΝΝΗΣ" };
-                Assert.True(Terminal.Pump(new SimplePrint(PaperWidth.ThirtyTwo, PrintType.Original, data).Print()));
-                var bytes = Terminal.Pump(received);
+                Assert.True(Teller.Pump(new SimplePrint(PaperWidth.ThirtyTwo, PrintType.Original, data).Print()));
+                var bytes = Teller.Pump(received);
 
                 string hex = Convert.ToHexString(bytes);
                 Assert.StartsWith("1B742F1B61011D7630", hex);

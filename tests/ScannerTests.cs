@@ -51,6 +51,7 @@ namespace selvoMex.Tests
             Environment.SetEnvironmentVariable("SELVOMEX_CAMERA_IMAGE", image);
             new VScanner(got.Add).Show(true);
             Terminal.Until(() => got.Count == 4);
+            Environment.SetEnvironmentVariable("SELVOMEX_CAMERA_IMAGE", null);   // the camera looks away
 
             Assert.Equal(new[] { Bill, Bill, Bill, Bill }, got);
         }

@@ -28,14 +28,14 @@ namespace selvoMex.Tests
             Assert.EndsWith("customer display: ΣΥΝΟΛΟ / 12,50\n", Terminal.Read("devices.log"));
         }
 
-        // The company service announces a newer build only; the downloader saves it in the app's files.
+        // The company service announces a build newer than the one asking only; the downloader saves it in the app's files.
         [Fact]
         public void AnnouncedUpdateIsDownloaded()
         {
             Terminal.Start("update");
             var service = new selvoMex_SVC();
             Assert.Equal("NOFIRMWARE", Terminal.Wait(service.CheckFirmwareVersion("ANDROID", "ZendetecPay", "9.9.0")));
-            var url = Terminal.Wait(service.CheckFirmwareVersion("ANDROID", "ZendetecPay", App.ApplicationsPublicVersion));
+            var url = Terminal.Wait(service.CheckFirmwareVersion("ANDROID", "ZendetecPay", "9.8.0"));
 
             var downloader = DependencyService.Get<IDownloader>();
             bool? saved = null;
