@@ -54,6 +54,7 @@ namespace selvoMex.Tests
         [InlineData(AppHelper.PrinterTypes.Zenvotra, "receipt.txt")]
         [InlineData(AppHelper.PrinterTypes.Serial, "receipt.txt")]
         [InlineData(AppHelper.PrinterTypes.JALRERA, "receipt.txt")]
+        [InlineData(AppHelper.PrinterTypes.PrinterDriver, "receipt.txt")]
         [InlineData(AppHelper.PrinterTypes.Bluetooth, "ble.bin")]
         [InlineData(AppHelper.PrinterTypes.ESCPOS, null)]
         public void ReceiptReachesThePrinterOfItsType(AppHelper.PrinterTypes type, string file)
@@ -74,8 +75,8 @@ namespace selvoMex.Tests
             if (file == null) (Terminal.Dir, file) = (server.Dir, "escpos-printer.bin");
             Terminal.Until(() => Terminal.Read(file).Length > 0);
             var paper = Terminal.Read(file);
-            if (type == AppHelper.PrinterTypes.JALRERA)
-                Assert.StartsWith("[Bitmap 384x", paper); // the HTML receipt as the web view drew it
+            if (type == AppHelper.PrinterTypes.JALRERA || type == AppHelper.PrinterTypes.PrinterDriver)
+                Assert.StartsWith(type == AppHelper.PrinterTypes.JALRERA ? "[Bitmap 384x" : "[Bitmap 576x", paper); // the HTML receipt as the web view drew it
             else
                 Assert.Contains("ΠΑΠΑΔΟΠΟΥΛΟΣ", paper);
         }
