@@ -69,6 +69,8 @@ namespace selvoMex.Tests
         [Fact]
         public void CardWithdrawalIsLimitedBookedAndInTheBalance()
         {
+            AppHelper.WriteSetting("EFTPosIP", "127.0.0.1");   // the server's card terminal (EftPos), cash advance on the next port
+            AppHelper.WriteSetting("EFTPosPort", "5100");
             Ui.Start();
             Ui.Tap("Αναλήψεις - Καταθέσεις");
             Ui.Tap("Ανάληψη");

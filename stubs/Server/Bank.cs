@@ -93,7 +93,7 @@ public class Bank
         };
         try
         {
-            return st.Reply(f, name is "pay" or "topup" or "preparePayment" or "cancelPayment" or "setPostTransactionInfo" or "preloadSpotMachine" or "spotCreatePassFromOTT" || op.StartsWith("preprocess/"));
+            return st.Reply(f, name is "pay" or "topup" or "preparePayment" or "status" or "cancelPayment" or "setPostTransactionInfo" or "preloadSpotMachine" or "spotCreatePassFromOTT" || op.StartsWith("preprocess/"));
         }
         catch (Fail e) { return Results.Json(Err(e.Code, e.Message)); }
     }
@@ -243,6 +243,8 @@ public class Bank
     static object Status(Db db, string user, JsonNode p)
     {
         var t = Find(db, user, p["paymentIdentification"]);
+        if (t.Status == "PENDING" && t.Method == "CARD" && EftPos.Charged(db, "SALE", t.Amount + t.Commission.Total, t.Timestamp, t.ClrSysRef))
+            t.Status = "COMPLETED";   // the card terminal's approved charge has reached the bank
         return Env(new { status = t.Status, outboundStatus = t.Status == "COMPLETED" ? "SENT" : t.Status, paymentIdentification = Ids(t) });
     }
 

@@ -359,8 +359,8 @@ public class Company
         {
             var w = db.Company.Withdrawals.FirstOrDefault(w => J.S(w["endToEndId"]) == J.S(p["endToEndId"]) && J.S(w["user"]) == a.User);
             if (w == null) return No("Άγνωστη ανάληψη " + J.S(p["endToEndId"]));
-            if (J.S(w["status"]) == "PREPARED")   // the card charge has reached the bank: the agent's account gets the amount and its commission share
-            {
+            if (J.S(w["status"]) == "PREPARED" && EftPos.Charged(db, "CASH ADVANCE", J.D(w["amount"]) + J.D(w["commission"]), DateTime.Parse(J.S(w["time"]), CultureInfo.InvariantCulture), J.S(w["endToEndId"])))
+            {   // the card charge has reached the bank: the agent's account gets the amount and its commission share
                 w["status"] = "COMPLETED";
                 a.Balance += J.D(w["amount"]) + J.D(w["merchant"]);
             }

@@ -33,7 +33,7 @@ public static class ServerApp
             k.Listen(ip, int.Parse(Get("SERVER_HTTP_PORT", "80")));
         });
         b.Logging.AddSimpleConsole(o => o.SingleLine = true).AddFilter("Microsoft.AspNetCore", LogLevel.Warning);
-        b.Services.AddSingleton(store).AddSingleton<Bank>().AddSingleton<PositService>().AddSingleton<Company>();
+        b.Services.AddSingleton(store).AddSingleton<Bank>().AddSingleton<PositService>().AddSingleton<Company>().AddHostedService<EftPos>();
         b.Services.AddSignalR();
         var app = b.Build();
         app.Logger.LogInformation("data {data}; CA certificate {ca} (give it to the app as SSL_CERT_FILE)", store.Path, Path.Combine(run, "server-ca.pem"));

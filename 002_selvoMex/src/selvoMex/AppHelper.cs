@@ -543,7 +543,7 @@ namespace selvoMex
 
         /// <summary>
         /// Charges amount in euro on the terminal (the 1098 protocol when the account uses it);
-        /// shows the terminal's refusal and gives false.
+        /// shows the terminal's refusal, or its timeout message when no result came, and gives false.
         /// </summary>
         private static async Task<bool> ChargeCard(decimal amount, string commission)
         {
@@ -557,9 +557,9 @@ namespace selvoMex
                 MAT_MELLON.ShowErrorMsg(em);
                 return false;
             }
-            if (pec != null && pec != MAT_MELLON.ProcessingErrorCode.Success && pec != MAT_MELLON.ProcessingErrorCode.SuccessPaymentInCashNoCardDataFollow)
+            if (pec != MAT_MELLON.ProcessingErrorCode.Success && pec != MAT_MELLON.ProcessingErrorCode.SuccessPaymentInCashNoCardDataFollow)
             {
-                MAT_MELLON.ShowProcessingErrorCode(pec);
+                if (pec == null) MAT_MELLON.ShowProcessingErrorCode(pec);   // a code the terminal sent is shown as it comes
                 return false;
             }
             return true;
