@@ -4,7 +4,7 @@
 // in "MEL0101" frames: the amount is confirmed, the card is read, and the result follows, approved
 // with the card data and the terminal's receipt, or declined by the host (code 05) when the
 // amount's cents are 99. Every charge is kept in the data file (EftPos); the bank's side counts an
-// approved one for the card payment or cash withdrawal of that total made before it (Charged).
+// approved one toward the card payment or cash withdrawal of that total prepared before it (Charged).
 // Settings: EFTPOS_PORT (default 5100; cash advance on 5101), SERVER_IP.
 using System.Globalization;
 using System.Net;
