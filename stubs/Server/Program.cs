@@ -35,7 +35,7 @@ public static class ServerApp
             k.Listen(ip, int.Parse(Get("ESCPOS_PORT", "9100")), o => o.Run(c => EscPosPrinter.Receive(c, Path.Combine(run, "escpos-printer.bin"))));
         });
         b.Logging.AddSimpleConsole(o => o.SingleLine = true).AddFilter("Microsoft.AspNetCore", LogLevel.Warning);
-        b.Services.AddSingleton(store).AddSingleton<Bank>().AddSingleton<PositService>().AddSingleton<Company>();
+        b.Services.AddSingleton(store).AddSingleton<Bank>().AddSingleton<PositService>().AddSingleton<Company>().AddHostedService<EftPos>();
         b.Services.AddSignalR();
         var app = b.Build();
         app.Logger.LogInformation("data {data}; CA certificate {ca} (give it to the app as SSL_CERT_FILE)", store.Path, Path.Combine(run, "server-ca.pem"));
