@@ -26,7 +26,12 @@ namespace selvoMex.Tests
             System.Environment.SetEnvironmentVariable("SELVOMEX_RECEIPT_FILE", Receipt);
             Syncfusion.XForms.PopupLayout.SfPopupLayout.OpenPopups.Clear();   // those of apps started before
             AndroidHost.Host.Launch();
-            // The hub's welcome comes to a terminal's first start.
+            TakeWelcome();
+        }
+
+        /// <summary>The hub's welcome comes to a terminal's first start: it is taken if it comes.</summary>
+        public static void TakeWelcome()
+        {
             for (int i = 0; i < 30 && !R.Screen.Contains("Εντάξει"); i++) R.RunUntilIdle(100);
             if (R.Screen.Contains("Εντάξει")) Tap("Εντάξει");
         }

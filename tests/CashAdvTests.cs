@@ -21,9 +21,7 @@ namespace selvoMex.Tests
             // A new start has no popups open, whatever an earlier test left.
             foreach (var popup in Syncfusion.XForms.PopupLayout.SfPopupLayout.OpenPopups.ToList()) popup.IsOpen = false;
             AndroidHost.Host.Launch();
-            // The hub's welcome comes to a terminal's first start.
-            for (int i = 0; i < 30 && !Screen.Contains("Εντάξει"); i++) R.RunUntilIdle(100);
-            if (Screen.Contains("Εντάξει")) Tap("Εντάξει");
+            Agent.TakeWelcome();
         }
 
         public static string Screen => R.Screen;
