@@ -3,7 +3,8 @@
 # background, then the app through its Android head (stubs/AndroidHost), which prints each page as
 # text and reads commands: tap N, type N text, enter N, back, quit.
 # Settings: RUN_DIR (server data, certificates, log; default ./run), SELVOMEX_DATA (the app's
-# preferences; default ~/.local/share/selvoMex), NO_SERVER=1 to start the app alone.
+# preferences and files; default ~/.local/share/selvoMex), SELVOMEX_MANUFACTURER (default Zenvotra),
+# NO_SERVER=1 to start the app alone.
 set -euo pipefail
 cd "$(dirname "$0")"
 mkdir -p "${RUN_DIR:=run}"
@@ -19,8 +20,8 @@ if [ -z "${NO_SERVER:-}" ] && [ -f stubs/Server/Server.csproj ]; then
   dotnet stubs/Server/bin/Debug/net10.0/selvoMex.Server.dll --SERVER_DATA="$run/server-data.json" --SERVER_RUN_DIR="$run" > "$run/server.log" 2>&1 &
   server=$!
   trap 'kill $server 2>/dev/null' EXIT
-  for _ in $(seq 100); do
-    grep -q "Now listening" "$run/server.log" 2>/dev/null && break
+  # Until the server listens, or has exited (however long a busy machine takes).
+  until grep -q "Now listening" "$run/server.log" 2>/dev/null; do
     kill -0 $server 2>/dev/null || { cat "$run/server.log" >&2; exit 1; }
     sleep 0.2
   done
@@ -28,4 +29,7 @@ if [ -z "${NO_SERVER:-}" ] && [ -f stubs/Server/Server.csproj ]; then
   export SSL_CERT_FILE="$run/server-ca.pem"
   echo "server running (log: $run/server.log)"
 fi
+# The terminal the app is made for (the Zenvotra terminal, whose printer the app sets itself),
+# unless SELVOMEX_MANUFACTURER names another.
+export SELVOMEX_MANUFACTURER="${SELVOMEX_MANUFACTURER:-Zenvotra}"
 dotnet stubs/AndroidHost/bin/Debug/net10.0/AndroidHost.dll

@@ -89,23 +89,25 @@ namespace selvoMex.Tests
             return Agent.Tap("Αποδοχή", 1000);
         }
 
-        // A payment of today is re-issued at the new amount: the old one prints as cancelled and
-        // shows cancelled at the bank; yesterday's is refused by the server's limits.
+        // A payment of today is re-issued at the new amount and its commission: the old one prints
+        // as cancelled and shows cancelled at the bank, which books the new one as printed;
+        // yesterday's is refused by the server's limits.
         [Fact]
         public void PayCancelReissuesTodaysPaymentAndRefusesYesterdays()
         {
             Agent.Start();
-            var paid = Agent.Pay("90773", "RF18000000000000011", 52.40m);
+            var paid = Agent.Pay("90657", "RF18000000000000011", 150.00m);   // commission 0,80 + 0,5%
 
-            Assert.Contains("53,40 €", LookUp(paid));
-            Agent.Type("Νέο ποσό", "50.00");
+            Assert.Contains("151,55 €", LookUp(paid));
+            Agent.Type("Νέο ποσό", "100.00");
             Agent.Tap("Είσοδος", 3000);
             var receipt = File.ReadAllText(Agent.Receipt);
             Assert.Contains("ΑΚΥΡΩΤΙΚΟ", receipt);
-            Assert.Contains("ΕΥΡΩ 53,40 €", receipt);
-            Assert.Contains("ΕΥΡΩ 51,00 €", receipt);
+            Assert.Contains("ΕΥΡΩ 151,55 €", receipt);
+            Assert.Contains("ΕΥΡΩ 101,55 €", receipt);
             var today = Agent.Wait(AppHelper.DailyTransactionRows(DateTime.Today, DateTime.Today));
             Assert.Equal("CANCELLED", today.Single(x => x.paymentIdentification.clrSysRef == paid).status);
+            Assert.Equal(1.55m, today.Single(x => x.status == "COMPLETED" && x.settlementInfo.amount == 100m).commissionInfo.total);
 
             LookUp("000000099001");
             Agent.Type("Νέο ποσό", "40");

@@ -75,6 +75,7 @@ namespace selvoMex.Tests
             var receipt = Path.Combine(dir, "receipt.txt");
             System.Environment.SetEnvironmentVariable("SELVOMEX_RECEIPT_FILE", receipt);
             Teller.SignedIn(dir);
+            Assert.True(File.Exists(Path.Combine(dir, "RENVAREXPaymentsList.json")));   // the app's files are in its own folder
             AppHelper.PrnType = AppHelper.PrinterTypes.Zenvotra;
             decimal before = Teller.Balance();
             try

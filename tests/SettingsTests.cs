@@ -15,7 +15,8 @@ namespace selvoMex.Tests
     public class SettingsTests
     {
         // Settings saves the scanner, barcode, printer, paper and users; the next start loads them
-        // (LoadCfgSettings, as App does), the page shows them again and PinEntry takes the saved PIN.
+        // (LoadCfgSettings, as App does), the page shows them again and PinEntry takes the saved PIN
+        // (typed after digits that the clear key wiped).
         [Fact]
         public void SavedSettingsAreReadBackAtTheNextStart()
         {
@@ -45,6 +46,7 @@ namespace selvoMex.Tests
             Application.Current.MainPage.Navigation.PushModalAsync(pin);
             foreach (var digit in "9999") Click(pin, digit.ToString());
             Assert.Null(user);
+            foreach (var key in new[] { "1", "2", "" }) Click(pin, key);   // "" is the clear key
             foreach (var digit in "2468") Click(pin, digit.ToString());
             Assert.Equal("Maria", user);
         }

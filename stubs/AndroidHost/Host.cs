@@ -14,6 +14,10 @@ namespace AndroidHost
         /// <summary>Launches the app's main activity: makes it and runs its OnCreate.</summary>
         public static Activity Launch()
         {
+            // Android gives the app a folder of its own, where the app's LocalApplicationData is too.
+            var data = Xamarin.Essentials.FileSystem.AppDataDirectory;
+            System.Environment.SetEnvironmentVariable("SELVOMEX_DATA", data);
+            System.Environment.SetEnvironmentVariable("XDG_DATA_HOME", data);
             var activity = new selvoMex.Droid.MainActivity();
             var onCreate = typeof(Activity).GetMethod("OnCreate", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(Bundle) }, null);
             try { onCreate.Invoke(activity, new object[] { null }); }

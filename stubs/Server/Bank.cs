@@ -159,7 +159,7 @@ public class Bank
         return Env(PayView(db, t, agent));
     }
 
-    Payment NewPayment(Db db, Agent agent, bool demo, JsonNode p, bool acceptDuplicate, decimal refund = 0)
+    Payment NewPayment(Db db, Agent agent, bool demo, JsonNode p, bool acceptDuplicate, decimal refund = 0, Money commission = null)
     {
         var x = ItemOf(db, p);
         var si = p["settlementInfo"];
@@ -174,7 +174,7 @@ public class Bank
             var v = f.Object switch { "paymentOrgIdentification" => fields.GetValueOrDefault(f.Name), "debtor" => J.S(debtor?[f.Name]), _ => "x" };
             if (string.IsNullOrWhiteSpace(v)) throw new Fail("030", $"Το πεδίο {f.Description} ({f.Name}) είναι υποχρεωτικό");
         }
-        var money = Commission(x, amount, p);
+        var money = commission ?? Commission(x, amount, p);
         var code = fields.GetValueOrDefault("PAYMENT_CODE");
         IssuedFee fee = null;
         if (x.i.Steps?.Any(s => s.Kind == "issue") == true)
@@ -281,7 +281,7 @@ public class Bank
     }
 
     /// <summary>Cancels a payment of today (within the daily limits) and books the payment request that
-    /// comes with it in its place; the agent gets the old amount and commission back.</summary>
+    /// comes with it in its place, at the old payment's commission; the agent gets the old amount and commission back.</summary>
     object Cancel(Db db, string user, JsonNode p)
     {
         var old = Find(db, user, p["cancelPaymentIdentification"]);
@@ -295,7 +295,7 @@ public class Bank
         var agent = db.AgentByUser(user);
         var req = p["paymentRequest"];
         var refund = old.Method == "CASH" ? old.Amount + old.Commission.Total : 0;
-        var t = NewPayment(db, agent, old.Demo, req, true, refund);
+        var t = NewPayment(db, agent, old.Demo, req, true, refund, old.Commission);
         if (old.Method == "CASH") { if (old.Demo) agent.DemoBalance += refund; else agent.Balance += refund; }
         old.Status = "CANCELLED"; old.ReplacedBy = t.ClrSysRef; t.Replaces = old.ClrSysRef;
         return Env(new

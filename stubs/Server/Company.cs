@@ -81,7 +81,7 @@ public class Company
             {
                 var o = (JsonObject)(a.Device?.DeepClone() ?? new JsonObject());
                 o["CompanyName"] = a.Name; o["VATNumber"] = a.TaxId; o["SerialNumber"] = a.Serial; o["id"] = db.Agents.IndexOf(a) + 1;
-                o["DeviceId"] = db.Agents.IndexOf(a) + 1; o["SlorvaZo"] = true; o["SlorvaZoActive"] = true; o["MeltaZa"] = true; o["MeltaZaActive"] = true;
+                o["DeviceId"] = db.Agents.IndexOf(a) + 1;
                 o["RENVAREXPass"] = Seal(a.Serial, a.Password);
                 o["WUPass"] = Seal(a.Serial, "");
                 o["PositID"] = a.PositId;

@@ -30,6 +30,7 @@ namespace Android.Runtime {
 				if (info.Exists)
 					info.Delete ();
 				File.CreateSymbolicLink (path, name.ToString ());
+				close (open (name.ToString (), 2 | 0x100)); // opened and closed once, the port reads as closed until the app opens it
 				fd = m;
 				new Thread (Serve) { IsBackground = true, Name = "serial device" }.Start ();
 				return true;
@@ -113,6 +114,8 @@ namespace Android.Runtime {
 		[DllImport ("libc")] static extern int grantpt (int fd);
 		[DllImport ("libc")] static extern int unlockpt (int fd);
 		[DllImport ("libc")] static extern int ptsname_r (int fd, StringBuilder buf, int len);
+		[DllImport ("libc")] static extern int open (string path, int flags);
+		[DllImport ("libc")] static extern int close (int fd);
 		[DllImport ("libc")] static extern int poll (ref PollFd fds, int n, int timeout);
 		[DllImport ("libc")] static extern int read (int fd, byte [] buf, int count);
 		[DllImport ("libc")] static extern int write (int fd, byte [] buf, int count);

@@ -12,6 +12,9 @@ namespace Syncfusion.XForms.Buttons
     {
         View content;
 
+        /// <summary>The text starts empty, not null, as on the control it stands in for.</summary>
+        public SfButton() => Text = "";
+
         /// <summary>Custom content shown instead of the text; it shares the button's binding context.</summary>
         public View Content
         {
