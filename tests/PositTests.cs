@@ -30,5 +30,23 @@ namespace selvoMex.Tests
             Assert.Equal(before - 1, after);
             Assert.Equal("00", (await AppHelper.OrderProductConfirm(AppHelper.PositID, order.transactionId, "wtun")).rspCode);
         }
+
+        // A product the service has sold out is refused when it is reserved: the payment ends with
+        // the app's own message, and no money moves.
+        [Fact]
+        public void SoldOutProductIsRefusedAndNothingPaid()
+        {
+            Ui.Start();
+            decimal before = Teller.Balance();
+            AppHelper.PositUpdate = true;   // the catalogue from this server, not one cached by an earlier run
+            Ui.Tap("Ανανέωση/Αγορά μέσω Posit");
+            Ui.Tap("MOBILE");
+            Ui.Tap("VODAFONE");
+            Ui.Tap("15,00 € VODAFONE CU 15€");
+            Ui.Tap("ΟΛΟΚΛΗΡΩΣΗ & ΠΛΗΡΩΜΗ");
+            Ui.Until("Αδυναμία δέσμευσης προιόντος");
+            Ui.Tap("Εντάξει");
+            Assert.Equal(before, Teller.Balance());
+        }
     }
 }

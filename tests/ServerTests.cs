@@ -132,7 +132,7 @@ namespace selvoMex.Tests
             var posit = new Posit_SVC();
             var products = new TaskCompletionSource<int>();
             posit.GetEpositPayments(60000861, (g, k, p, json) => products.SetResult(p.Count));
-            Assert.Equal(4, await products.Task.WaitAsync(TimeSpan.FromSeconds(30)));
+            Assert.Equal(5, await products.Task.WaitAsync(TimeSpan.FromSeconds(30)));
             var order = new TaskCompletionSource<positOrderProductResponce>();
             posit.OrderProduct(60000861, "COS005", order.SetResult);
             var voucher = await order.Task.WaitAsync(TimeSpan.FromSeconds(30));

@@ -34,7 +34,7 @@ public class PositService
         {
             PositGroups = p.Groups.Where(_ => known),
             PositKategories = p.Kategories.Where(_ => known).Select(k => new { k.provider, k.group, k.decsription, logo = Art.Png(k.provider), filename = k.provider.ToLower() + ".bmp", k.pos }),
-            PositProducts = p.Products.Where(x => known && x.Stock > 0).Select(x => new
+            PositProducts = p.Products.Where(_ => known).Select(x => new
             {
                 x.provider, x.decsription, x.Product, logo = Art.Png(x.provider), x.amount, filename = x.Product.ToLower() + ".bmp", x.pos,
                 PrnText = Encoding.UTF8.GetBytes($"{x.decsription}\nΑξία: {x.amount:0.00} EUR\nΕξαργύρωση στον πάροχο {x.provider}\n"),

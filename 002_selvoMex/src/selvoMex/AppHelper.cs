@@ -612,7 +612,7 @@ namespace selvoMex
             iPositSvc.OrderProduct(Convert.ToInt64(PositID), product, r => tcs.TrySetResult(r));
             if (await Task.WhenAny(tcs.Task, Task.Delay(TimeSpan.FromSeconds(60))) != tcs.Task)
                 return null;
-            return tcs.Task.Result;
+            return tcs.Task.Result?.rspCode == "00" ? tcs.Task.Result : null;
         }
 
         /// <summary>
