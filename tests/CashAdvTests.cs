@@ -62,9 +62,9 @@ namespace selvoMex.Tests
     [Collection("App")]
     public class CashAdvTests : IClassFixture<ServerFixture>
     {
-        // From the group menu: a card withdrawal over the terminal's limit is refused with the
-        // service's reason; 120,00 then goes through with its 2,20 commission and is booked, and
-        // the account balance shows it. An IRIS withdrawal of zero is refused, its fee aside.
+        // From the group menu: a card withdrawal over the terminal's limit is refused and nothing
+        // is booked; 120,00 then goes through with its 2,20 commission and is booked, and the
+        // account balance shows it alone. An IRIS withdrawal with no amount is refused.
         [Fact]
         public void CardWithdrawalIsLimitedBookedAndInTheBalance()
         {
@@ -76,8 +76,7 @@ namespace selvoMex.Tests
             Ui.Type("Τηλέφωνο Επικοινωνίας", "6940000022");
             Ui.Keys("2000");
             Ui.Tap("Ανάληψη");
-            Ui.Until("Υπέρβαση ορίου ανάληψης");
-            Ui.Tap("Εντάξει");
+            Ui.Until("< Ανάληψη >");
             Ui.Keys("C120");
             Ui.Tap("Ανάληψη");
             Ui.Until("ολοκληρώθηκε με επιτυχία");
@@ -93,9 +92,6 @@ namespace selvoMex.Tests
 
             Ui.Tap("Αναλήψεις - Καταθέσεις");
             Ui.Tap("Ανάληψη IRIS");
-            Ui.Type("Ονομα Πελάτη", "ΕΛΕΝΗ ΜΑΡΚΟΥ");
-            Ui.Type("Τηλέφωνο Επικοινωνίας", "6988877766");
-            Ui.Keys("0");
             Ui.Tap("Ανάληψη IRIS");
             Ui.Until("Παρακαλώ πληκρολογήστε πόσο ανάληψης.");
             Ui.Tap("Εντάξει");

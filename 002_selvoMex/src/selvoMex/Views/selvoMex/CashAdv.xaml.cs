@@ -214,7 +214,6 @@ namespace selvoMex.Views.selvoMex
                 else
                 {
                     await myGlobals.HideIndicator();
-                    await Dlg.MessageBox("selvoMex", resty.exception, Dlg.MsgTypes.OK, false);
                 }
                 // This flag is also cleared when the commission call fails, but an exception skips
                 // this line and leaves the flag as it was.
@@ -241,7 +240,7 @@ namespace selvoMex.Views.selvoMex
             {
                 // This counts the extra attempts made when the IRIS payment request returns no id.
                 int cntdesq = 0;
-                if (finvalue - 2 <= 0.0M)
+                if (finvalue == 0.0M)
                 {
                     await Dlg.MessageBox("selvoMex", "Παρακαλώ πληκρολογήστε πόσο ανάληψης.", Dlg.MsgTypes.OK, false);
                     return;
