@@ -60,8 +60,8 @@ namespace selvoMex.Tests
         public void ReceiptReachesThePrinterOfItsType(AppHelper.PrinterTypes type, string file)
         {
             Terminal.Start("print");
-            if (type == AppHelper.PrinterTypes.Serial && !StandInSerialDevice.Start("/dev/ttymxc4"))
-                return; // the serial device needs a writable /dev
+            if (type == AppHelper.PrinterTypes.Serial)
+                Assert.True(StandInSerialDevice.Start("/dev/ttymxc4"), "the serial device needs a writable /dev");
             Environment.SetEnvironmentVariable("SELVOMEX_BLE_OUT", Path.Combine(Terminal.Dir, "ble.bin"));
             Environment.SetEnvironmentVariable("SELVOMEX_BLE_PRINTER", AppHelper.DeviceSerialNo = "SLI15000001");
             (AppHelper.ESCPosIP, AppHelper.ESCPosPort, AppHelper.PrnType) = ("127.0.0.1", "9100", type);
