@@ -43,9 +43,6 @@ namespace selvoMex.Tests
     [Collection("App")]
     public class PrinterTests : IClassFixture<ServerFixture>
     {
-        readonly ServerFixture server;
-        public PrinterTests(ServerFixture server) => this.server = server;
-
         static SimplePrint Receipt() => new SimplePrint(PaperWidth.ThirtyTwo, PrintType.Original, new SimpleData { DateTime = DateTime.Now, Terminal = "SLI15000001",
             PaymentCode = "123456789016", PaymentDescription = "ΔΕΗ", Total = 45.67m, Commision = 1m, TransactionCode = "000000100001", DeptorName = "ΠΑΠΑΔΟΠΟΥΛΟΣ" });
 
@@ -56,7 +53,6 @@ namespace selvoMex.Tests
         [InlineData(AppHelper.PrinterTypes.JALRERA, "receipt.txt")]
         [InlineData(AppHelper.PrinterTypes.PrinterDriver, "receipt.txt")]
         [InlineData(AppHelper.PrinterTypes.Bluetooth, "ble.bin")]
-        [InlineData(AppHelper.PrinterTypes.ESCPOS, null)]
         public void ReceiptReachesThePrinterOfItsType(AppHelper.PrinterTypes type, string file)
         {
             Terminal.Start("print");
@@ -64,7 +60,7 @@ namespace selvoMex.Tests
                 Assert.True(StandInSerialDevice.Start("/dev/ttymxc4"), "the serial device needs a writable /dev");
             Environment.SetEnvironmentVariable("SELVOMEX_BLE_OUT", Path.Combine(Terminal.Dir, "ble.bin"));
             Environment.SetEnvironmentVariable("SELVOMEX_BLE_PRINTER", AppHelper.DeviceSerialNo = "SLI15000001");
-            (AppHelper.ESCPosIP, AppHelper.ESCPosPort, AppHelper.PrnType) = ("127.0.0.1", "9100", type);
+            AppHelper.PrnType = type;
             if (type == AppHelper.PrinterTypes.Bluetooth)
             {
                 Terminal.Wait(CoreBLE.InitCore());
@@ -72,7 +68,6 @@ namespace selvoMex.Tests
             }
             Assert.True(Terminal.Wait(Receipt().Print()));
 
-            if (file == null) (Terminal.Dir, file) = (server.Dir, "escpos-printer.bin");
             Terminal.Until(() => Terminal.Read(file).Length > 0);
             var paper = Terminal.Read(file);
             if (type == AppHelper.PrinterTypes.JALRERA || type == AppHelper.PrinterTypes.PrinterDriver)

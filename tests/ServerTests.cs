@@ -24,8 +24,6 @@ namespace selvoMex.Tests
         readonly WebApplication app;
         readonly X509Certificate2 ca;
         internal readonly string dir = Path.Combine(Path.GetTempPath(), "selvomex-server-" + Guid.NewGuid().ToString("N"));
-        /// <summary>The server's run folder (its files, e.g. what the network receipt printer got).</summary>
-        public string Dir => dir;
 
         public ServerFixture()
         {
