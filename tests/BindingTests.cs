@@ -1,15 +1,21 @@
-// Device bindings over the Mono.Android stand-in: an AIDL call of the VAS binding (001) through
-// its stub and proxy, and a print job of the DAL binding (004) through its printer invoker.
+// Device bindings over the Mono.Android stand-in: the README's examples for the bindings the app
+// does not call (001 VAS, 005 scanner settings, 006 Telterix service), and a print job of the DAL
+// binding (004) through its printer invoker.
 using System;
 using System.IO;
 using Android.App;
+using Android.Content;
+using Android.OS;
 using Com.Draveza.Vas;
 using Com.Draveza.Vas.Data;
 using Com.Jalrera.Dal;
+using Com.Mat.JalreraUtils;
 using Java.Interop;
+using Telterix.Aidlservice.Jiuiv5;
 using Xunit;
 
 namespace selvoMex.Tests {
+	[Collection ("App")]
 	public class BindingTests {
 		class Listener : VASListenerStub {
 			public VASPayload Completed;
@@ -19,19 +25,44 @@ namespace selvoMex.Tests {
 			public override void OnComplete (VASPayload p) => Completed = p;
 		}
 
+		class Connection : Java.Lang.Object, IServiceConnection {
+			public IBinder Binder;
+			public void OnServiceConnected (ComponentName name, IBinder service) => Binder = service;
+			public void OnServiceDisconnected (ComponentName name) { }
+		}
+
+		// The README's examples for the bindings the app does not call, as written there, give what it says.
 		[Fact]
-		public void AidlCallReachesStubWithValuesAndReplyComesBack ()
+		public void ReadmeExamplesOfUncalledBindingsReachTheirDevices ()
 		{
-			var stub = new Listener ();
-			var proxy = VASListenerStub.AsInterface (stub);
-			var payload = new VASPayload ();
-			Assert.NotSame (stub, proxy);
-			proxy.OnStart ();
-			proxy.OnComplete (payload);
-			Assert.Equal (1, stub.Started);
-			Assert.Same (payload, stub.Completed);
-			// the stub's failure travels back in the reply and is raised at the caller
-			Assert.Contains ("no next payload", Assert.ThrowsAny<Exception> (() => proxy.OnNext (payload)).Message);
+			var dir = Path.Combine (Path.GetTempPath (), "selvomex-bindings-" + Guid.NewGuid ().ToString ("N"));
+			Environment.SetEnvironmentVariable ("SELVOMEX_RECEIPT_FILE", Path.Combine (dir, "receipt.txt"));
+			Environment.SetEnvironmentVariable ("SELVOMEX_DEVICE_LOG", Path.Combine (dir, "devices.log"));
+			var conn = new Connection ();
+			var listener = new Listener ();
+
+			// 001 VAS
+			Application.Context.BindService (new Intent ("com.draveza.vas.IVASInterface"), conn, Bind.AutoCreate);
+			var vas = VASInterfaceStub.AsInterface (conn.Binder);
+			vas.Sale (new VASPayload (), listener);
+			Assert.Equal (1, listener.Started);
+			Assert.NotNull (listener.Completed);
+			vas.PrintLast (listener);
+
+			// 005 scanner settings
+			var settings = JalreraScannerSettingsManager.GetInstance (Application.Context);
+			settings.ScanMode = 2; settings.PrefixSeparator = "#";
+
+			// 006 Telterix service
+			Application.Context.BindService (new Intent ("telterix.aidlservice.jiuiv5.ITelterixService"), conn, Bind.AutoCreate);
+			var printer = TelterixServiceStub.AsInterface (conn.Binder);
+			printer.PrintText ("Receipt 42\n", null); printer.PrintQRCode ("42", 4, 1, null); printer.CutPaper (null);
+			Assert.Equal (1, printer.UpdatePrinterState ());
+
+			var log = File.ReadAllText (Path.Combine (dir, "devices.log"));
+			Assert.Contains ("VAS: sale", log);
+			Assert.Contains ("scanner settings: ScanMode = 2", log);
+			Assert.Equal ("VAS last transaction: sale\nReceipt 42\n[QR code: 42]\n-------- cut --------\n", File.ReadAllText (Path.Combine (dir, "receipt.txt")));
 		}
 
 		[Fact]
