@@ -38,7 +38,6 @@ namespace selvoMex.Tests
         {
             Ui.Start();
             decimal before = Teller.Balance();
-            AppHelper.PositUpdate = true;   // the catalogue from this server, not one cached by an earlier run
             Ui.Tap("Ανανέωση/Αγορά μέσω Posit");
             Ui.Tap("MOBILE");
             Ui.Tap("VODAFONE");
