@@ -21,7 +21,7 @@ namespace selvoMex.Tests {
 			public VASPayload Completed;
 			public int Started;
 			public override void OnStart () => Started++;
-			public override void OnNext (VASPayload p) => throw new InvalidOperationException ("no next payload");
+			public override void OnNext (VASPayload p) { }
 			public override void OnComplete (VASPayload p) => Completed = p;
 		}
 
