@@ -271,10 +271,9 @@ namespace Control_Algorithms
                  partC.PadLeft(11, '0');
             var checkDigitStr = partB.Substring(partB.Length - 2, 2);
             // Parts are padded to 11 digits each, so iban has 33 characters and its first 20 are
-            // padded partA plus nine characters of padded partB. Then come partB without its last
-            // two characters (padded to 11), the last 11 of iban (padded partC) and the two check
-            // digits, 44 characters in all.
-            string processIban = iban.Substring(0, iban.Length - 13) + partB.Substring(0, partB.Length - 2).PadLeft(11, '0') + iban.Substring(iban.Length - 11) + checkDigitStr;
+            // padded partA plus nine characters of padded partB. Then come the last 11 of iban
+            // (padded partC) and the two check digits, 33 characters in all.
+            string processIban = iban.Substring(0, iban.Length - 13) + iban.Substring(iban.Length - 11) + checkDigitStr;
 
             // Loop through 9 characters at a time i.e. 9 digit per iteration
             int remainder = 0;
@@ -466,12 +465,12 @@ namespace Control_Algorithms
             {
                 return -1;
             }
-            int windPaymentCodeModulo;
-            if (!int.TryParse(windPayCode, out windPaymentCodeModulo))
+            long windPaymentCodeModulo;
+            if (!long.TryParse(windPayCode, out windPaymentCodeModulo))
             {
                 return -1;
             }
-            int result = windPaymentCodeModulo % 11;
+            int result = (int)(windPaymentCodeModulo % 11);
             // Remainders 0 and 1 both give check digit 0.
             return result > 1 ? 11 - result : 0;
         }
