@@ -158,7 +158,10 @@ namespace FxRates
         private bool TryGetCached(string key, TimeSpan ttl, out decimal rate)
         {
             rate = default;
-            if (_eurRatesCache.TryGetValue(key, out var pair))
+            (decimal rate, DateTime ts) pair;
+            bool found;
+            lock (_eurRatesCache) found = _eurRatesCache.TryGetValue(key, out pair);
+            if (found)
             {
                 if (DateTime.UtcNow - pair.ts <= ttl)
                 {
@@ -171,8 +174,8 @@ namespace FxRates
 
         private void SetCache(string key, decimal rate)
         {
-            // The plain Dictionary has no locking, so parallel lookups can write here at once.
-            _eurRatesCache[key] = (rate, DateTime.UtcNow);
+            // The plain Dictionary has no locking of its own, so reads and writes share one lock.
+            lock (_eurRatesCache) _eurRatesCache[key] = (rate, DateTime.UtcNow);
         }
 
         // ---------------------------
@@ -265,7 +268,7 @@ namespace FxRates
                                   if (string.IsNullOrEmpty(t)) return false;
                                   // The time attribute is parsed as UTC and only its date part is
                                   // compared.
-                                  return DateTime.TryParse(t, CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal, out var d)
+                                  return DateTime.TryParse(t, CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal, out var d)
                                          && d.Date == date.Date;
                               });
 
