@@ -53,7 +53,7 @@ namespace IbanLib
             var checkString = ibanParts.Bban + ibanParts.CountryCode + ibanParts.CheckDigits;
             // Letters map to two digits, A=10 through Z=35, after the country and check digits are
             // moved behind the BBAN.
-            var mod97_10 = Mod97(Regex.Replace(checkString, "([A-Z])", c => (c.Value.ToUpperInvariant()[0] - 55).ToString()));
+            var mod97_10 = Mod97(Regex.Replace(checkString, "([A-Za-z])", c => (c.Value.ToUpperInvariant()[0] - 55).ToString()));
 
             // A correct IBAN always leaves remainder 1 under Mod97-10.
             return mod97_10 == 1;
