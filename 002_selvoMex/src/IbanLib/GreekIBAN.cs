@@ -55,11 +55,11 @@ namespace IbanLib
             if (iban.Bban.Length != 23)
                 throw new ArgumentException("Invalid Greek BBAN length/format.", "iban");
 
-            // Four-digit bank code, then four-digit branch code, then the remaining 15 characters
+            // Three-digit bank code, then four-digit branch code, then the remaining 16 characters
             // as account number.
-            string bankCode = iban.Bban.Substring(0, 4);
-            string branchCode = iban.Bban.Substring(4, 4);
-            string accountNumber = iban.Bban.Substring(8);
+            string bankCode = iban.Bban.Substring(0, 3);
+            string branchCode = iban.Bban.Substring(3, 4);
+            string accountNumber = iban.Bban.Substring(7);
 
             return new GreekParts(bankCode, branchCode, accountNumber);
         }

@@ -89,6 +89,7 @@ namespace IbanLib
             // At least five characters and two leading letters are required before the country
             // code is taken and Mod97 slices off the first four characters.
             if (iban.Length < 5 || !char.IsLetter(iban[0]) || !char.IsLetter(iban[1])) return false;
+            if (!iban.All(ch => ch is (>= 'A' and <= 'Z') or (>= '0' and <= '9'))) return false;
 
             var country = iban.Substring(0, 2);
             // Countries without a registered spec skip the length check and get only the MOD-97
@@ -232,10 +233,10 @@ namespace IbanLib
             if (cleanIban.Length != 27 || !cleanIban.StartsWith("GR"))
                 throw new ArgumentException("Invalid Greek IBAN length.");
 
-            // These are the four characters right after the check digits.
-            var bankCode = cleanIban.Substring(4, 4);    // GR + 2 check digits + 4-digit bank code
-            // These are the three characters that follow the four taken above.
-            var branchCode = cleanIban.Substring(8, 3);  // next 3 digits are branch
+            // These are the three characters right after the check digits.
+            var bankCode = cleanIban.Substring(4, 3);    // GR + 2 check digits + 3-digit bank code
+            // These are the four characters that follow the three taken above.
+            var branchCode = cleanIban.Substring(7, 4);  // next 4 digits are branch
             return (bankCode, branchCode);
         }
 
@@ -291,8 +292,8 @@ namespace IbanLib
             }
 
             // Branch details if we have them
-            var key = $"{gr.BankCode}-{gr.BranchCode}";
-            // This key contains a hyphen between bank and branch codes.
+            var key = $"{gr.BankCode}{gr.BranchCode}";
+            // This key joins the bank and branch codes with no separator.
             if (_grBranchMap.TryGetValue(key, out var br))
             {
                 // When no branch is found, the branch fields stay unset and the hit keeps whatever
