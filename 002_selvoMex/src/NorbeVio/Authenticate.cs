@@ -71,7 +71,7 @@ namespace NorbeVio
 
                 // The service reports failure as text in the same string, so known error texts are
                 // matched here. Any other response counts as signed in.
-                if (FedAuth.Contains("error_description:") || FedAuth == "The request timed out" || FedAuth == "The request failed with tls1.2 error" || _FedAuth == null)
+                if (_FedAuth == null || FedAuth.Contains("error_description:") || FedAuth == "The request timed out" || FedAuth == "The request failed with tls1.2 error")
                 {
                     _IsAuthenticated = false;
                     callback(false, obj);
