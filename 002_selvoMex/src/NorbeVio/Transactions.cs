@@ -894,9 +894,10 @@ namespace NorbeVio
                 // fields its method filled in.
                 string json = JsonConvert.SerializeObject(serializedBody, jsonSerializerSettings);
 
-                // The reply is routed by CurrentEndPoint.TransactionType as it stands when the
-                // reply arrives. A second request started before then changes which parse branch
-                // runs.
+                // The reply is routed by the transaction type taken when the request is sent. A
+                // second request started before the reply arrives does not change which parse
+                // branch runs.
+                var transactionType = CurrentEndPoint.TransactionType;
                 AppHelper.selvoMexSVC.PostIt(json, CurrentEndPoint.Url, Cookies.Cookie, Cookies.Cookie2, (obj, exx) => {
                     try
                     {
@@ -904,7 +905,7 @@ namespace NorbeVio
                         {
                             var serverResponse = obj;
 
-                            switch (CurrentEndPoint.TransactionType)
+                            switch (transactionType)
                             {
                                 case TransactionType.ExecutePreprocssStep:
                                     // The parse for a pre-process step depends on the payment
@@ -1355,10 +1356,11 @@ namespace NorbeVio
                 // Fragments that are blank, or that belong to the payload, output or array
                 // wrapper, are dropped in place, so index i then points at the next fragment. Each
                 // remaining fragment becomes one entry.
-                while (string.IsNullOrEmpty(mema[i].Trim()) || mema[i].ToLower().Contains("payload") || mema[i].ToLower().Contains("output") || mema[i].Contains('['))
+                while (i < mema.Count && (string.IsNullOrEmpty(mema[i].Trim()) || mema[i].ToLower().Contains("payload") || mema[i].ToLower().Contains("output") || mema[i].Contains('[')))
                 {
                     mema.RemoveAt(i);
                 }
+                if (i >= mema.Count) break;
 
                 // Each fragment has lost its opening '{' and still ends in one extra character.
                 // For example, "a":"1"}, becomes {"a":"1"} once the last character is cut and '{'
