@@ -4,7 +4,7 @@ using Xamarin.Forms;
 
 namespace selvoMex
 {
-    public class CodeDescription
+    public class CodeDescription : INotifyPropertyChanged
     {
         public Xamarin.Forms.Color LabelTextColor
         {
