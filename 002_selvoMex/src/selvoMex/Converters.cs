@@ -39,8 +39,8 @@ namespace selvoMex
         {
             ImageSource imageSource;
 
-            // A null value throws here, before the blank check.
-            var aa = value.ToString();
+            // A null value is treated as blank.
+            var aa = value?.ToString();
             if (string.IsNullOrWhiteSpace(aa))
             {
                 return null;
