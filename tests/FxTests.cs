@@ -8,12 +8,13 @@ namespace selvoMex.Tests
     [Collection("App")]
     public class FxTests : IClassFixture<ServerFixture>
     {
-        // The app's rate service converts at the feed's rate, the fee included in what is sent.
+        // The app's rate service converts at the feed's rate, the fee included in what is sent
+        // but not in what the receiver gets: 100 x 1.0842 = 108.42.
         [Fact]
         public void AppConvertsAtTheFeedRate()
         {
             BackgroundTests.Launch();
-            Assert.Equal((1.0842m, 2.00m, 102.00m, 110.59m), BackgroundTests.Pump(App.Fx.ConvertAsync(100m, "EUR", "USD", 1.5m, 0.5m)));
+            Assert.Equal((1.0842m, 2.00m, 102.00m, 108.42m), BackgroundTests.Pump(App.Fx.ConvertAsync(100m, "EUR", "USD", 1.5m, 0.5m)));
         }
 
         // A primary source that fails falls back to the second one; when both fail the error escapes.

@@ -7,8 +7,8 @@ using selvoMex.Interfaces;
 namespace selvoMex
 {
     /// <summary>
-    /// Gets rates with an in-memory cache per currency pair. The dictionary has no locking, so
-    /// concurrent callers can race on it.
+    /// Gets rates with an in-memory cache per currency pair. The dictionary has no locking of its
+    /// own, so reads and writes share one lock.
     /// </summary>
     public sealed class FxService
     {
@@ -36,7 +36,10 @@ namespace selvoMex
 
             var key = Key(from, to);
             // A stale entry is not removed; it is overwritten after a new fetch.
-            if (_cache.TryGetValue(key, out var hit) && DateTime.UtcNow - hit.ts < _ttl)
+            (decimal rate, DateTime ts) hit;
+            bool found;
+            lock (_cache) found = _cache.TryGetValue(key, out hit);
+            if (found && DateTime.UtcNow - hit.ts < _ttl)
                 return hit.rate;
 
             decimal rate;
@@ -45,7 +48,7 @@ namespace selvoMex
             try { rate = await _primary.GetRateAsync(from, to, ct); }
             catch { rate = await _fallback.GetRateAsync(from, to, ct); }
 
-            _cache[key] = (rate, DateTime.UtcNow);
+            lock (_cache) _cache[key] = (rate, DateTime.UtcNow);
             return rate;
         }
 
@@ -56,9 +59,9 @@ namespace selvoMex
             // Fee is on the sender amount, e.g. 100 with 1.5% and 0.50 fixed gives 2.00.
             var fee = Math.Round(amount * (percentFee / 100m) + fixedFee, 2);
             var total = amount + fee;
-            // The receiver amount is converted from total, fee included: 102.00 at rate 1.1 gives
-            // 112.20.
-            var forReceiver = Math.Round(total * rate, 2);
+            // The receiver amount is converted from the sender amount, fee excluded: 100.00 at rate 1.1 gives
+            // 110.00.
+            var forReceiver = Math.Round(amount * rate, 2);
             return (rate, fee, total, forReceiver);
         }
     }
