@@ -74,6 +74,7 @@ namespace selvoMex.Helper.BLE
         {
             try
             {
+                isConnected = false;
                 Device.BeginInvokeOnMainThread(async () =>
                 {
                     if (await Dlg.MessageBox("BLE", "H Σύνδεση Bluetooth διακόπηκε. Επανανσύνδεση?", Dlg.MsgTypes.YESNO, false) == true)
@@ -136,9 +137,8 @@ namespace selvoMex.Helper.BLE
                     deviceList.Clear();
                 }
 
-                // A handler is added on every call and never removed, so repeated searches run
-                // several handlers for each discovered device.
-                adapter.DeviceDiscovered += async (s, a) =>
+                // A handler is added on every call and removed once the search completes.
+                EventHandler<DeviceEventArgs> discovered = async (s, a) =>
                 {
                     //Filter devices based on name
                     if ((a.Device.Name != null))
@@ -153,7 +153,7 @@ namespace selvoMex.Helper.BLE
                                 device = a.Device;
                                 await adapter.StopScanningForDevicesAsync();
                                 await myGlobals.HideIndicator();
-                                BLECompletion.SetResult(true);
+                                BLECompletion.TrySetResult(true);
                             }
                         }
                     }
@@ -187,7 +187,7 @@ namespace selvoMex.Helper.BLE
                                         {
                                             await adapter.StopScanningForDevicesAsync();
                                             await myGlobals.HideIndicator();
-                                            BLECompletion.SetResult(true);
+                                            BLECompletion.TrySetResult(true);
                                         }
                                         else
                                         {
@@ -201,8 +201,9 @@ namespace selvoMex.Helper.BLE
                         }
                     }
                 };
+                adapter.DeviceDiscovered += discovered;
 
-
+                EventHandler timedOut = null;
 
 
                 if (!ble.Adapter.IsScanning)
@@ -210,23 +211,28 @@ namespace selvoMex.Helper.BLE
                     // The scan stops after 30000 ms, that is 30 s, and the search result is then
                     // false.
                     adapter.ScanTimeout = 30000;
-                    adapter.ScanTimeoutElapsed += (s, a) =>
+                    timedOut = (s, a) =>
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
                     await adapter.StopScanningForDevicesAsync();
                     isConnected = false;
-                    BLECompletion.SetResult(false);
+                    BLECompletion.TrySetResult(false);
                     await Dlg.MessageBox("BLE", "Δεν βρέθηκε συσκευή! Λήξη χρονικής διάρκειας.", Dlg.MsgTypes.OK, false);
                 });
             };
+                    adapter.ScanTimeoutElapsed += timedOut;
 
                     await adapter.StartScanningForDevicesAsync();
                 }
 
                 // If a scan is already running, no new scan or timeout handler is added, and this
                 // waits on the running scan.
-                return await BLECompletion.Task;
+                bool found = await BLECompletion.Task;
+                adapter.DeviceDiscovered -= discovered;
+                if (timedOut != null)
+                    adapter.ScanTimeoutElapsed -= timedOut;
+                return found;
             }
             catch (Exception ex)
             {
@@ -333,6 +339,11 @@ namespace selvoMex.Helper.BLE
                 TaskCompletionSource<string> BLECompletion = new TaskCompletionSource<string>();
                 Device.StartTimer(new TimeSpan(0, 0, 1), () =>
                 {
+                    if (!isConnected)
+                    {
+                        BLECompletion.SetResult(BLE_result);
+                        return false;
+                    }
                     if (BLE_result.Contains("}"))
                     {
                         BLECompletion.SetResult(BLE_result);
