@@ -69,7 +69,8 @@ namespace selvoMex.Tests
         }
 
         // InitTOTP shows a new secret as an otpauth QR code; a code computed from the secret read
-        // back from that QR code is accepted and the secret is kept, a wrong code is refused.
+        // back from that QR code is accepted and the secret is kept, a wrong code is refused; a
+        // later InitTOTP takes codes of the kept secret.
         [Fact]
         public void InitTotpEnrolsTheSecretOfItsQrCode()
         {
@@ -103,6 +104,12 @@ namespace selvoMex.Tests
             verify.SendClicked();
             Assert.StartsWith("✅", result.Text);
             Assert.Equal(secret, AppHelper.ReadSetting("base32Secret", ""));
+
+            // Once enrolled, InitTOTP shows no QR code and checks the code against the stored secret.
+            var enrolled = new Helper.DilogBoxes.InitTOTP();
+            enrolled.FindByName<Entry>("CodeEntry").Text = code.Text;
+            Click(enrolled, "Επιβεβαιωση");
+            Assert.StartsWith("✅", enrolled.FindByName<Label>("ResultLabel").Text);
         }
     }
 }

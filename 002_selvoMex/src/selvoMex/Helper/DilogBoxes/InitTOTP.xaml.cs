@@ -96,6 +96,7 @@ namespace selvoMex.Helper.DilogBoxes
             else
             {
                 QrImage.IsVisible = false;
+                myBase32Secret = AppHelper.base32Secret;
                 reftxt.Text = "H ασφάλεια 2 σημείων είναι ενεργοποιημένη.";
             }
             // Nothing is really awaited here; this line only gives the async method an await.
