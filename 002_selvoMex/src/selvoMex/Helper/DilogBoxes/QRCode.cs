@@ -67,6 +67,7 @@ namespace selvoMex.Helper.DilogBoxes
         int cnnnt = 0;
         int cnninn = 0;
         int cnn2min = 0;
+        int reported = 0;
         public QRCode(string txt,string refid, decimal total,string pell,string tell, Action<string> Ac)
         {
             lblTimer = new Label { FontAttributes = FontAttributes.Bold, FontSize = 26, HorizontalTextAlignment = TextAlignment.Center, TextColor = Color.Black, Text = "00:00" };
@@ -222,6 +223,7 @@ namespace selvoMex.Helper.DilogBoxes
             aTimer.Stop();
             aTimer.Enabled = false;
             string sr = await iProc.IrisStatus(_idd);
+            if (System.Threading.Volatile.Read(ref reported) != 0) return;
            // A final status wins over cancelling. Only a status other than approved, rejected, in
            // progress or pending goes on to request cancellation.
            switch (sr)
@@ -360,7 +362,7 @@ namespace selvoMex.Helper.DilogBoxes
             int pp1 = (cnnnt * 1000 * 100) / tot5mintime;
             int pp2 = (cnn2min * 1000 * 100) / tot2mintime;
 
-            bar1.Progress = Convert.ToDouble(pp1);
+            Xamarin.Essentials.MainThread.BeginInvokeOnMainThread(() => bar1.Progress = Convert.ToDouble(pp1));
             // After 120 ticks (two minutes) cancelling is no longer offered. This check repeats on
             // every later tick.
             if (cnn2min>=120)
@@ -382,6 +384,7 @@ namespace selvoMex.Helper.DilogBoxes
                 Xamarin.Essentials.MainThread.BeginInvokeOnMainThread( async () =>
                 {
                     aTimer.Enabled = false;
+                    if (System.Threading.Interlocked.Exchange(ref reported, 1) != 0) return;
                     await Dlg.MessageBox("selvoMex", "Η συναλλαγή δεν ολοκληρώθηκε σε εύλογο χρονικό διάστημα.\n Σε περίπτωση επιτυχούς εκτέλεσης της συναλλαγής θα ενημερωθείτε με μήνυμα απο την εφαρμογή. \nΠαρακαλώ επιβεβαιώστε με τον πελάτη ότι δεν έχει χρεωθεί το ποσό ανάληψης, \nδιαφορετικά επικοινωνήστε με την ZENDETEC στο 2100000000»", Dlg.MsgTypes.OK, true);
                     aTimer.Stop();
                     aTimer.Enabled = false;
@@ -406,6 +409,7 @@ namespace selvoMex.Helper.DilogBoxes
             if (cnninn > 7)
             {
                 string sr = await iProc.IrisStatus(_idd);
+                if (!aTimer.Enabled || ((sr == "APPROVED" || sr == "REJECTED") && System.Threading.Interlocked.Exchange(ref reported, 1) != 0)) return;
                 switch (sr)
                 {
                     case "APPROVED":
@@ -575,7 +579,7 @@ namespace selvoMex.Helper.DilogBoxes
                     DependencyService.Get<iRawPrinter>().SendBytesToPrinter(myGlobals.USBPrinter, byterxx, byterxx.Length);
                     byterxx = ePOSPrinterx.SetBarLabelPosition(BarLabelPrintPosition.None);
                     DependencyService.Get<iRawPrinter>().SendBytesToPrinter(myGlobals.USBPrinter, byterxx, byterxx.Length);
-                    byterxx = ePOSPrinterx.PrintBarcode(BarcodeType.CODE39, QrCodeIrisData, BarcodeCode.CODE_B);
+                    byterxx = ePOSPrinterx.PrintQRCode(QrCodeIrisData);
                     DependencyService.Get<iRawPrinter>().SendBytesToPrinter(myGlobals.USBPrinter, byterxx, byterxx.Length);
 
                     byterxx = ePOSPrinterx.FeedLines(2);
