@@ -113,6 +113,7 @@ namespace selvoMex
             // assigned by then.
             templateView = new DataTemplate(() =>
             {
+                stc.Children.Clear();
                 var img = new Image
                 {
                     Source = ImageSource.FromResource("selvoMex.Images.SpotPayments." + AppHelper.CurrentPayment.legacyCode + ".png", Assembly.GetExecutingAssembly()),

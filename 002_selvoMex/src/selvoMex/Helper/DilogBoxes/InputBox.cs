@@ -36,11 +36,11 @@ namespace selvoMex.Helper.DilogBoxes
             stc.HorizontalOptions = LayoutOptions.FillAndExpand;
             stc.Padding = new Thickness(10);
 
-            // The content template adds to the shared stc instead of a fresh layout, so if the
-            // popup inflates the template more than once, the label and rows are appended again to
-            // the same StackLayout.
+            // The content template adds to the shared stc instead of a fresh layout, emptied first,
+            // so a popup that inflates the template more than once shows the label and rows once.
             templateView = new DataTemplate(() =>
             {
+                stc.Children.Clear();
 
                 var label = new Label()
                 {

@@ -52,6 +52,7 @@ namespace selvoMex.Helper.DilogBoxes
             // click handlers can only read input after the template has run.
             templateView = new DataTemplate(() =>
             {
+                stc.Children.Clear();
                 var usern = new MySfTextInputLayout()
                 {
                     Hint = "email",

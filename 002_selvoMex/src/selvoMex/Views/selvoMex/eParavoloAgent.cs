@@ -227,10 +227,11 @@ namespace selvoMex.Views.selvoMex
 
                 this.eParavoloList.SelectionChanged += EParavoloList_SelectionChanged;
 
-                // Like the header, this template adds to the single stc instance. If it were built
-                // a second time, the search bar and list would be added to stc again.
+                // Like the header, this template adds to the single stc instance, emptied first so
+                // that a second build does not add the search bar and list again.
                 templateView = new DataTemplate(() =>
                 {
+                    stc.Children.Clear();
                     stc.Children.Add(searchBar);
                     stc.Children.Add(eParavoloList);
                     return stc;

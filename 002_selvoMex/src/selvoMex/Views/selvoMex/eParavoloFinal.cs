@@ -158,10 +158,10 @@ namespace selvoMex.Views.selvoMex
             });
 
             // The Entry fields are class fields shared by every instance of this template. If the
-            // template is built again, the same Entry views are re-parented and rows are appended
-            // to stc once more.
+            // template is built again, stc is emptied first and the same Entry views are re-parented.
             templateView = new DataTemplate(() =>
             {
+                stc.Children.Clear();
                 SfTextInputLayout Input = new SfTextInputLayout()
                 {
                     Hint = "Α.Φ.Μ. ΠΕΛΑΤΗ (Υποχρεωτικό)",
