@@ -153,10 +153,9 @@ namespace selvoMex.Helpers.Printers
         /// <returns>Επιστρέφει πάντα κενό πίνακα.</returns>
         public byte[] Print(string Data, bool isBold = false, bool isDoubleWidth = false, bool isDoubleHeight = false)
         {
-            // Width and height flags go to the opposite setters, so a call asking only for double
-            // width prints double height. isBold is never used.
-            this._jalreraPrinter.DoubleHeight(isDoubleWidth);
-            this._jalreraPrinter.DoubleWidth(isDoubleHeight);
+            // Width and height flags go to their matching setters. isBold is never used.
+            this._jalreraPrinter.DoubleHeight(isDoubleHeight);
+            this._jalreraPrinter.DoubleWidth(isDoubleWidth);
 
             // Fewer spaces in the text keep the line shorter on the paper.
             Data = this.RemoveFirstSpaceForEachEuro(Data);
