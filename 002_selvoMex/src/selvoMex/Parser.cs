@@ -212,6 +212,10 @@ namespace selvoMex
                 }
 
             }
+            // Text after the last newline is a line too. The NUL bytes that pad the caller's read
+            // buffer (MAT_MELLON passes the whole 2048-byte buffer) are not, so they are cut off
+            // and a tail of padding only adds nothing.
+            if (g.Text != null) { g.Text = g.Text.TrimEnd('\0'); if (g.Text.Length > 0) gList.Add(g); }
             prep(gList, PrnWidth);
         }
 
