@@ -32,7 +32,8 @@ namespace selvoMex
 
         /// <summary>
         /// Download failures never escape: the message is shown in a dialog and false is returned,
-        /// leaving the previous stream in place.
+        /// leaving the previous stream in place, or an empty one when there was none, so a viewer
+        /// opened anyway stays blank as for a missing file.
         /// </summary>
         public async Task<bool> SetStreamAsync(string url)
         {
@@ -44,6 +45,8 @@ namespace selvoMex
             catch (Exception exc)
             {
                 await Helper.DilogBoxes.Dlg.MessageBox("Error", exc.Message, Dlg.MsgTypes.OK, false);
+                if (PdfDocumentStream == null)
+                    PdfDocumentStream = new MemoryStream();
                 return false;
             }
         }
@@ -69,8 +72,8 @@ namespace selvoMex
                 HttpResponseMessage secondResponse = await httpClient.GetAsync(httpResponseMessage.Headers.Location.AbsoluteUri);
                 return  await secondResponse.Content.ReadAsStreamAsync();
             }
-            // Any other status, including server errors, returns its body without checking
-            // success.
+            // Any other status must be a success; error statuses throw and end in the catch above.
+            httpResponseMessage.EnsureSuccessStatusCode();
             return await httpResponseMessage.Content.ReadAsStreamAsync();
         }
     }
