@@ -293,7 +293,7 @@ namespace selvoMex
         /// only through myCallback: "EXIT" with an empty value on a service error, otherwise the
         /// payment code and price. When validation fails or the payment lacks exactly one
         /// preprocess step, a message is shown and the callback is not called. Any exception is
-        /// caught and dropped, so the callback is not called then either.
+        /// caught and reported through the callback as "EXIT" with an empty value.
         /// </summary>
         private async void FetchData()
         {
@@ -417,6 +417,7 @@ namespace selvoMex
             catch (Exception exc)
             {
                 var ss = exc.Message;
+                myCallback("EXIT", "");
             }
         }
 
