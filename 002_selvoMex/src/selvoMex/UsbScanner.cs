@@ -218,6 +218,8 @@ public class UsbScanner : SfPopupLayout
     {
         try
         {
+            if (AppHelper.PrnType == AppHelper.PrinterTypes.Serial)
+                DependencyService.Get<iSerial>().StopBarcodeRead();
             BarCallBack?.Invoke(enn.Text);
             IsOpen = false;
         }
