@@ -53,6 +53,7 @@ public class VScanner : SfPopupLayout
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
+                    if (!zxing.IsAnalyzing) return;
                     zxing.IsAnalyzing = false;
                     zxing.IsScanning = false;
                     callback(result.Text);
