@@ -94,14 +94,14 @@ namespace selvoMex.ViewModels
         public string SourceCurrency
         {
             get => _sourceCurrency;
-            set { _sourceCurrency = value; OnPropertyChanged(nameof(SourceCurrency)); OnPropertyChanged(nameof(SourceCurrencySymbol)); OnPropertyChanged(nameof(SubtotalFormatted)); }
+            set { _sourceCurrency = value; OnPropertyChanged(nameof(SourceCurrency)); OnPropertyChanged(nameof(SourceCurrencySymbol)); OnPropertyChanged(nameof(SubtotalFormatted)); OnPropertyChanged(nameof(AmountFormatted)); OnPropertyChanged(nameof(CommissionFormatted)); OnPropertyChanged(nameof(FxRateFormatted)); }
         }
 
         private string _targetCurrency = "USD";
         public string TargetCurrency
         {
             get => _targetCurrency;
-            set { _targetCurrency = value; OnPropertyChanged(nameof(TargetCurrency)); OnPropertyChanged(nameof(EstimatedReceiveFormatted)); }
+            set { _targetCurrency = value; OnPropertyChanged(nameof(TargetCurrency)); OnPropertyChanged(nameof(TargetCurrencySymbol)); OnPropertyChanged(nameof(EstimatedReceiveFormatted)); OnPropertyChanged(nameof(FxRateFormatted)); }
         }
 
         private decimal _amount;
