@@ -422,6 +422,7 @@ namespace selvoMex.Views.selvoMex
                             if (string.IsNullOrEmpty(AppHelper.base32Secret) || AppHelper.base32Secret == "NONE")
                             {
                                 await Dlg.MessageBox("selvoMex", "H ενεργοποίηση ασφάλειας 2 σημείων δεν ολοκληρώθηκε.", Dlg.MsgTypes.OK, false);
+                                await myGlobals.HideIndicator();
                                 return;
                             }
                         }
@@ -433,6 +434,7 @@ namespace selvoMex.Views.selvoMex
                             if (AppHelper.AuthSecret == "FAILED")
                             {
                                 await Dlg.MessageBox("selvoMex", "Ο κωδικός δεν είναι έγκυρος", Dlg.MsgTypes.OK, false);
+                                await myGlobals.HideIndicator();
                                 return;
                             }
                         }
@@ -715,6 +717,10 @@ namespace selvoMex.Views.selvoMex
                             if (cntdesq == 4)
                             {
                                 await Dlg.MessageBox("selvoMex", "Πρόβλημα επικοινωνίας με διακομιστή. Αδυναμία ολοκλήρωσης συναλλαγής.", Dlg.MsgTypes.OK, false);
+                                await myGlobals.HideIndicator();
+                                base.IsOpen = false;
+                                AppHelper.ZeroCommissionStatus = false;
+                                AppHelper.isTeliKykloforias = false;
                                 return;
                             }
                             await Task.Delay(4000);
@@ -1032,6 +1038,8 @@ namespace selvoMex.Views.selvoMex
             {
                 AppHelper.ZeroCommissionStatus = false;
                 myGlobals.zendetec = true;
+                AppHelper.isTeliKykloforias = false;
+                await myGlobals.HideIndicator();
                 await Dlg.MessageBox("selvoMex", ex.Message, Dlg.MsgTypes.OK, false);
                 base.IsOpen = false;
             }
