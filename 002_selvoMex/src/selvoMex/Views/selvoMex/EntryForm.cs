@@ -266,13 +266,13 @@ namespace selvoMex.Views.selvoMex
                                                     {
                                                         case "amount":
                                                             Entry textamount = new Entry() { TabIndex = tab_idx++, TextColor = (Color)myGlobals.GetResourceValue("BlackTextColor"), ReturnType = ReturnType.Next, IsReadOnly = false };
-                                                            textamount.Text = AppHelper.DicValueByKey(AppHelper.ShortDict, "amount").Replace(".", ",");
+                                                            textamount.Text = AppHelper.DicValueByKey(AppHelper.ShortDict, "amount")?.Replace(".", ",");
                                                             textamount.IsReadOnly = false;
 
                                                             // The prefilled amount has '.' turned into ',' so it
                                                             // parses under the comma culture. An empty value
-                                                            // throws to the constructor's catch.
-                                                            if (decimal.Parse(textamount.Text, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowCurrencySymbol) != 0 && CurrentLegacyCode == "90510")
+                                                            // leaves the amount editable.
+                                                            if (decimal.TryParse(textamount.Text, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowCurrencySymbol, CultureInfo.CurrentCulture, out decimal prefAmount) && prefAmount != 0 && CurrentLegacyCode == "90510")
                                                             {
                                                                 textamount.IsReadOnly = true;
                                                             }
@@ -645,7 +645,7 @@ namespace selvoMex.Views.selvoMex
 
             // Text longer than 13 characters is treated as a barcode typed or wedged into the
             // field, and is parsed as a scan.
-            if (me.Text.Length > 13)
+            if (me.Text != null && me.Text.Length > 13)
             {
                 await BarcodeData(me.Text);
             }
