@@ -114,8 +114,17 @@ namespace selvoMex.Views.selvoMex
             // throws. The other range buttons set it only after a successful fetch.
             dateDescr = "    " + Last3MonthsFirstDate.Date.ToDate() + " - " + Last3MonthLastDate.Date.ToDate() + "     ";
 
-            await myGlobals.LoadingIndicator("Λήψη λίστας πληρωμών.", myGlobals.IndicatorType.Processing, true);
-            await AppHelper.reportmodel.UpdateReportList(Last3MonthsFirstDate, Last3MonthLastDate);
+            try
+            {
+                await myGlobals.LoadingIndicator("Λήψη λίστας πληρωμών.", myGlobals.IndicatorType.Processing, true);
+                await AppHelper.reportmodel.UpdateReportList(Last3MonthsFirstDate, Last3MonthLastDate);
+            }
+            catch (Exception ex)
+            {
+                await myGlobals.HideIndicator();
+                await Helper.DilogBoxes.Dlg.MessageBox("Μήνυμα", ex.Message, Helper.DilogBoxes.Dlg.MsgTypes.OK, false);
+                return;
+            }
             await myGlobals.HideIndicator();
 
             dataGrid.SelectedIndex = 2;
@@ -568,6 +577,8 @@ namespace selvoMex.Views.selvoMex
             catch (Exception ex)
             {
                 var cc = ex.Message;
+                await myGlobals.HideIndicator();
+                await Helper.DilogBoxes.Dlg.MessageBox("Μήνυμα", cc, Helper.DilogBoxes.Dlg.MsgTypes.OK, false);
             }
         }
         private async void pickerButton2_Clicked(object sender, EventArgs e)
@@ -589,6 +600,8 @@ namespace selvoMex.Views.selvoMex
             catch (Exception ex)
             {
                 var cc = ex.Message;
+                await myGlobals.HideIndicator();
+                await Helper.DilogBoxes.Dlg.MessageBox("Μήνυμα", cc, Helper.DilogBoxes.Dlg.MsgTypes.OK, false);
             }
         }
         private async void pickerButton4_Clicked(object sender, EventArgs e)
@@ -615,6 +628,8 @@ namespace selvoMex.Views.selvoMex
             }
             catch (Exception cc)
             {
+                await myGlobals.HideIndicator();
+                await Helper.DilogBoxes.Dlg.MessageBox("Μήνυμα", cc.Message, Helper.DilogBoxes.Dlg.MsgTypes.OK, false);
             }
         }
         private void SfButton_Clicked(object sender, EventArgs e)
@@ -623,9 +638,11 @@ namespace selvoMex.Views.selvoMex
         }
         private void PrintBtn_Clicked_1(object sender, System.EventArgs e)
         {
-            // SelectedItem is cast without a null check. With no row selected, the next line
-            // throws a NullReferenceException, and this handler has no catch.
+            // SelectedItem is cast to the grid row. With no row selected, the handler returns
+            // without opening a preview.
             var returnData = (NorbeVio.grid)dataGrid.SelectedItem;
+            if (returnData == null)
+                return;
 
             string legg = "";
             // The lookup code is taken from the part after the first '-' in Pin. If there is none
