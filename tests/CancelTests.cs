@@ -91,7 +91,7 @@ namespace selvoMex.Tests
 
         // A payment of today is re-issued at the new amount and its commission: the old one prints
         // as cancelled and shows cancelled at the bank, which books the new one as printed;
-        // yesterday's is refused by the server's limits.
+        // an amount of 0 is refused on the page; yesterday's is refused by the server's limits.
         [Fact]
         public void PayCancelReissuesTodaysPaymentAndRefusesYesterdays()
         {
@@ -99,6 +99,9 @@ namespace selvoMex.Tests
             var paid = Agent.Pay("90657", "RF18000000000000011", 150.00m);   // commission 0,80 + 0,5%
 
             Assert.Contains("151,55 €", LookUp(paid));
+            Agent.Type("Νέο ποσό", "0");
+            Assert.Contains("δεν μπορεί να είναι 0.00€", Agent.Tap("Είσοδος", 1500));
+            Agent.Tap("Εντάξει");   // the page stays for a corrected amount
             Agent.Type("Νέο ποσό", "100.00");
             Agent.Tap("Είσοδος", 3000);
             var receipt = File.ReadAllText(Agent.Receipt);

@@ -761,16 +761,14 @@ namespace selvoMex.Views.selvoMex
                         }
                         myGlobals.PrintSeldeLix = true;
                         LorvaZoTransData.TransactionDate = CardPayOK.ts;
-                        // The "hh" pattern is 12-hour, so 13:05 and 01:05 on the same day give the
-                        // same DateIDD.
-                        LorvaZoTransData.DateIDD = Convert.ToInt64(CardPayOK.ts.ToString("yyyyMMddhhmm"));
+                        LorvaZoTransData.DateIDD = Convert.ToInt64(CardPayOK.ts.ToString("yyyyMMddHHmm"));
                         LorvaZoTransData.Rnn = CardPayOK.rnn;
                         LorvaZoTransData.Status = "COMPLETED";
                         DesqData.transactionAuthorizationSystem = "EPAY";
                         DesqData.transactionApprovalSystem = "PIRAEUS";
                         DesqData.transactionClearanceSystem = "EPAY";
                         DesqData.rnn = CardPayOK.rnn;
-                        DesqData.dateIDD = Convert.ToInt64(CardPayOK.ts.ToString("yyyyMMddhhmm"));
+                        DesqData.dateIDD = Convert.ToInt64(CardPayOK.ts.ToString("yyyyMMddHHmm"));
                         DesqData.transactionPostingDate = CardPayOK.ts.ToString("yyyy-MM-dd'T'HH:mm:ss.fffzzzz");
                         // The Bribera status stays PENDING even after a successful charge; only
                         // LorvaZoTransData is set to COMPLETED.
@@ -929,7 +927,7 @@ namespace selvoMex.Views.selvoMex
                                 CustomerPhone = AppHelper.Payload.debtor.telephone,
                                 CustomerName = AppHelper.Payload.debtor.name,
                                 TransactionDate = AppHelper.transactions.SimpleData.DateTime,
-                                DateIDD = Convert.ToInt64(AppHelper.transactions.SimpleData.DateTime.ToString("yyyyMMddhhmm")),
+                                DateIDD = Convert.ToInt64(AppHelper.transactions.SimpleData.DateTime.ToString("yyyyMMddHHmm")),
                                 ServiceProvider = 0,
                                 pin = pin,
                                 StatusDescr = " ",
@@ -1000,7 +998,7 @@ namespace selvoMex.Views.selvoMex
                                 CustomerPhone = AppHelper.Payload.debtor.telephone,
                                 CustomerName = AppHelper.Payload.debtor.name,
                                 TransactionDate = AppHelper.transactions.SimpleData.DateTime,
-                                DateIDD = Convert.ToInt64(AppHelper.transactions.SimpleData.DateTime.ToString("yyyyMMddhhmm")),
+                                DateIDD = Convert.ToInt64(AppHelper.transactions.SimpleData.DateTime.ToString("yyyyMMddHHmm")),
                                 ServiceProvider = 0,
                                 pin = " ",
                                 StatusDescr = t,

@@ -24,6 +24,7 @@ namespace selvoMex.Views.selvoMex
     {
         public selvoMex_SVC iProc = new selvoMex_SVC();
         string TransactionID = "";
+        bool cancelStarted = false;
         List<LorvaZoDatum> ZeroCommitionRecs = new List<LorvaZoDatum>();
         public PayCancel()
         {
@@ -337,6 +338,10 @@ namespace selvoMex.Views.selvoMex
 
             AppHelper.IsCancelproc = false;
 
+            if (!cancelStarted)
+            {
+                return;
+            }
             await Task.Delay(1);
             await Navigation.PopModalAsync();
 
@@ -351,6 +356,7 @@ namespace selvoMex.Views.selvoMex
             LastPaymentTransactionDetails LPTD;
             SimpleData OldInvoice;
             SimpleData NewInvoice;
+            cancelStarted = false;
             try
             {
                 AppHelper.IsCancelproc = true; //In case of break
@@ -370,7 +376,7 @@ namespace selvoMex.Views.selvoMex
 
                 // The decimal separator is normalised to the culture before parsing, e.g. "12.50"
                 // becomes "12,50" under el-GR. Text that is not a number throws, and the outer
-                // catch swallows it.
+                // catch reports it.
                 if (myGlobals.CurrentUICulture.Name == "el-GR")
                 {
                     amm = Convert.ToDecimal(entryline.Text.Replace(".", ",")); //Nomimopoio eno dexomaste san dedomena Xx,00 me eurpaiko neutro address
@@ -577,7 +583,7 @@ namespace selvoMex.Views.selvoMex
                                             CustomerPhone = AppHelper.C_DeptorPhone,
                                             CustomerName = AppHelper.C_DeptorCustomerName,
                                             TransactionDate = AppHelper.transactions.SimpleData.DateTime,
-                                            DateIDD = Convert.ToInt64(AppHelper.transactions.SimpleData.DateTime.ToString("yyyyMMddhhmm")),
+                                            DateIDD = Convert.ToInt64(AppHelper.transactions.SimpleData.DateTime.ToString("yyyyMMddHHmm")),
                                             ServiceProvider = 0,
                                             Status = "COMPLETED"
                                         };
@@ -604,10 +610,12 @@ namespace selvoMex.Views.selvoMex
                         }
                     });
                 });
+                cancelStarted = true;
             }
             catch (Exception exxx)
             {
                 string ex = exxx.Message;
+                await Dlg.MessageBox("Μήνυμα", ex, Dlg.MsgTypes.OK, false);
             }
         }
         async void SfButton_Clicked(System.Object sender, System.EventArgs e)
