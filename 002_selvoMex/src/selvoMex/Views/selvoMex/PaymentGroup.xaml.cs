@@ -90,8 +90,7 @@ namespace selvoMex.Views.selvoMex
                 AppHelper.Longitude = location.Longitude;
             }
 
-            if (await iProc.ValidateDevConnection(AppHelper.DeviceSerialNo.ToUpper(), AppHelper.DUID, AppHelper.Latitude, AppHelper.Longitude) ||
-                (AppHelper.DeviceSerialNo.ToUpper() == "SLI15008064"))//OnlyForTesting
+            if (await iProc.ValidateDevConnection(AppHelper.DeviceSerialNo.ToUpper(), AppHelper.DUID, AppHelper.Latitude, AppHelper.Longitude))
             {
                 //Let's get data and serial
                 await iProc.GetL4allDeviceData(AppHelper.DeviceSerialNo, HandleResponse);

@@ -108,7 +108,7 @@ namespace selvoMex.Views.selvoMex
             //Κάνει έλεγχο αν στο συγκεκριμένο device επιτρέπεται η σύνδεση.
             //Αν υπάρχει άλλη ενεργή σύνδεση η εφαρμογή τερματίζεται.
             var checkstate = await iProc.ValidateDevConnection(AppHelper.DeviceSerialNo, AppHelper.DUID, AppHelper.Latitude, AppHelper.Longitude);
-            if (checkstate || AppHelper.DeviceSerialNo== "SLI15008064")
+            if (checkstate)
             {
                 //Με η χωρίς άδεια  N/C ανοίγει η σύνδεση και συγκεντρώνει στοιχεία απο την  ιD.
                 await iProc.GetL4allDeviceData(AppHelper.DeviceSerialNo, HandleResponse);
