@@ -121,7 +121,7 @@ namespace selvoMex.Views.selvoMex
                                         // (index 2). Example with five billers and 90812 at index
                                         // 4: m goes from [0,1,2,3,4] to [0,1,4,3,2], and the
                                         // former third biller takes index 4.
-                                        m[count] = m[2];
+                                        m[m.IndexOf(count)] = m[2];
                                         m[2] = count;
                                     }
 
@@ -129,7 +129,7 @@ namespace selvoMex.Views.selvoMex
                                 case "90510":
                                     if (m.Count() > 3)
                                     {
-                                        m[count] = m[3];
+                                        m[m.IndexOf(count)] = m[3];
                                         m[3] = count;
                                     }
 
@@ -138,7 +138,7 @@ namespace selvoMex.Views.selvoMex
                                 case "90508":
                                     if (m.Count() > 4)
                                     {
-                                        m[count] = m[4];
+                                        m[m.IndexOf(count)] = m[4];
                                         m[4] = count;
                                     }
 
@@ -171,7 +171,7 @@ namespace selvoMex.Views.selvoMex
                                 case "30187":
                                     if (m.Count() > 0)
                                     {
-                                        m[count] = m[0];
+                                        m[m.IndexOf(count)] = m[0];
                                         m[0] = count;
                                     }
 
