@@ -67,10 +67,11 @@ namespace selvoMex.Views.selvoMex
 		private void Handle_eParCarrierButtonPressed(object sender, TextChangedEventArgs e)
 		{
 			var aa = eParCarrierSearchBar.Text;
-			mdl = new PaymentGroupItemsViewModel(grpname, Navigation, aa);
+			var found = new PaymentGroupItemsViewModel(grpname, Navigation, aa);
 			// Only a non-empty search result is bound to the list and pager.
-			if (mdl.ItemsList.Count() > 0)
+			if (found.ItemsList.Count() > 0)
 			{
+				mdl = found;
 				listView.BindingContext = mdl;
 				// Keeps the page size chosen in the constructor, so 25 matches at size 12 give 3
 				// pages.
