@@ -61,6 +61,7 @@ namespace selvoMex.Views.selvoMex
 			string telephone = "";
 			decimal ammount = 0;
 			string method = "CASH";
+			string ccy = "";
 
 			// Any application type other than Live or Development stops here, before a payload or
 			// confirmation dialog is created.
@@ -114,7 +115,7 @@ namespace selvoMex.Views.selvoMex
 									xtraData.Add("pin", pin);
 									xtraData.Add("categoryID", katid);
 									xtraData.Add("serialno", serialno);
-									xtraData.Add("productID", cardsno);
+									xtraData.Add("productID", productid);
 									xtraData.Add("providerInfo", refdata);
 								}
 
@@ -131,11 +132,9 @@ namespace selvoMex.Views.selvoMex
 								switch (field.name)
 								{
 									case "ccy":
-										// This assigns the debtor name variable, not the currency;
-										// when ccy follows the debtor block, the name sent becomes
-										// "EUR". The payload takes its currency from
-										// Constants.ccy.
-										name = "EUR";
+										// This records the currency locally. The payload takes its
+										// currency from Constants.ccy.
+										ccy = "EUR";
 										break;
 									case "amount":
 										// Amount stays 0 unless the schema has an amount field,
