@@ -262,10 +262,12 @@ namespace selvoMex.Views.selvoMex
                 
                     if (ZENVOTRA2D.IsChecked.Value)
                     {
+                        AppHelper.ZENVOTRA2D = true;
                         AppHelper.WriteSetting("Zenvotra2D", true);
                     }
                     else
                     {
+                        AppHelper.ZENVOTRA2D = false;
                         AppHelper.WriteSetting("Zenvotra2D", false);
                     }
                 }
