@@ -9,8 +9,8 @@ namespace selvoMex.Tests
     public class EFeeTests : IClassFixture<ServerFixture>
     {
         // The e-fee biller of the public-sector list: a fee code the catalogue lacks is refused;
-        // authority, category and type picked in turn give the fee, the payer is found by tax id,
-        // and the issued fee is paid.
+        // authority, category and type picked in turn give the fee (Next with no type picked stays
+        // on the step), the payer is found by tax id, and the issued fee is paid.
         [Fact]
         public void FeePickedIssuedAndPaid()
         {
@@ -26,6 +26,7 @@ namespace selvoMex.Tests
 
             foreach (var code in new[] { "2", "21", "2101" })
             {
+                if (code == "2101") Ui.Tap("Επόμενο");   // no type picked yet: the type step stays open
                 Ui.TapAt(@"\[(?<n>\d+)\] . " + code + "  ");
                 Ui.Tap("Επόμενο");
             }

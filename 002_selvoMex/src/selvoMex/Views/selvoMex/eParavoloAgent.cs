@@ -542,14 +542,15 @@ namespace selvoMex.Views.selvoMex
 
                 case TabType.KATITEM:
 
-                    // Checks the category's rows, not the picked type. If no type has been
-                    // selected, TypeCode is empty or stale, the filter below can match nothing,
-                    // and reading iData[0] then throws.
-                    if (iData.Count > 0)
+                    // Checks the rows of the picked type. If no type has been selected, TypeCode
+                    // is empty or stale, the filter below can match nothing, and the step stays
+                    // open.
+                    var tData = Data.Where(x => x.ForeasCode == ForeasCode).Where(x => x.CategoryCode == CategoryCode).Where(v => v.TypeCode == TypeCode).ToList();
+                    if (tData.Count > 0)
                     {
                         // Narrows iData to the rows of the chosen type. Going back from the final
                         // step is not possible, since the popup closes here.
-                        iData = Data.Where(x => x.ForeasCode == ForeasCode).Where(x => x.CategoryCode == CategoryCode).Where(v => v.TypeCode == TypeCode).ToList();
+                        iData = tData;
                         AppHelper.eparavoloUIDescr = "[" + iData[0].TypeCode + "] " + iData[0].Description;
                         title.Text = "ΤΥΠΟΣ ΠΑΡΑΒΟΛΟΥ";
                         IsEnabled = false;
