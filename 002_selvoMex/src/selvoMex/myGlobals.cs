@@ -183,14 +183,14 @@ namespace selvoMex
         }
 
         /// <summary>
-        /// Uses the Windows zone id. The converted Greek time is turned back to UTC before
-        /// formatting, so the string ends up in UTC with a 'Z' suffix.
+        /// UWP uses the Windows zone id, the other platforms the IANA id. The converted Greek time
+        /// is turned back to UTC before formatting, so the string ends up in UTC with a 'Z' suffix.
         /// </summary>
         public static string toBirthGreeceTime(DateTime utcTime)
         {
-            TimeZoneInfo easternZone = TimeZoneInfo.FindSystemTimeZoneById("GTB Standard Time");
+            TimeZoneInfo easternZone = TimeZoneInfo.FindSystemTimeZoneById(Device.RuntimePlatform == "UWP" ? "GTB Standard Time" : "Europe/Athens");
             DateTime easternTime = TimeZoneInfo.ConvertTimeFromUtc(utcTime, easternZone);
-            return easternTime.ToUniversalTime().ToString("yyyy-MM-dd'T'HH:mm:ss.fff'Z'");
+            return TimeZoneInfo.ConvertTimeToUtc(easternTime, easternZone).ToString("yyyy-MM-dd'T'HH:mm:ss.fff'Z'");
         }
 
         /// <summary>
@@ -262,9 +262,9 @@ namespace selvoMex
         public static async void LoadCustomerTxtList()
         {
             string result = await ReadTextFile("CustomerstxtList.txt");
-            // The file is written with Environment.NewLine, so on CRLF platforms each entry keeps
-            // a trailing '\r'.
-            customerTxtlist = result.Split('\n').ToList();
+            // The file is written with Environment.NewLine, so on CRLF platforms the trailing
+            // '\r' of each entry is removed.
+            customerTxtlist = result.Split('\n').Select(s => s.TrimEnd('\r')).ToList();
             await Task.Delay(0);
         }
 
