@@ -97,8 +97,18 @@ namespace selvoMex.Droid
                 // the tick stops the timer.
                 Device.StartTimer(TimeSpan.FromSeconds(1), () =>
                 {
-                    Device.BeginInvokeOnMainThread(() =>
+                    if (scanBusy) return true;
+                    if (!enbarcScan)
+                    {
+                        Close();
+                        return false;
+                    }
+                    scanBusy = true;
+                    System.Threading.Tasks.Task.Run(() =>
                      {
+                         lock (portLock)
+                         try
+                         {
                          bool timedOut = false;
 
                          while ((b != STX) && enbarcScan)
@@ -183,24 +193,23 @@ namespace selvoMex.Droid
 
                          string[] so = str.Split('/');
                          // The fifth '/' field carries a three-character prefix, which is skipped.
-                         if (so.Length > 4)
-                             data(so[4].Substring(3));
+                         if (so.Length > 4 && so[4].Length >= 3)
+                         {
+                             string code = so[4].Substring(3);
+                             Device.BeginInvokeOnMainThread(() => data(code));
+                         }
                          else
-                             data("");
+                             Device.BeginInvokeOnMainThread(() => data(""));
 
 
 
                          SputC(ACK);
                          enbarcScan = false;
+                         }
+                         finally { scanBusy = false; }
 
 
                      });
-
-                     if (!enbarcScan)
-                     {
-                             Close();
-                        return false;
-                     }
                      return true;
                 });
              // This runs right after the timer is scheduled, before any tick, so the port may be
@@ -225,6 +234,12 @@ namespace selvoMex.Droid
         /// three bad frames.
         /// </summary>
         public short Command_Request(string s, ref string reply)
+        {
+            // The barcode read runs on a worker thread; the port and packet are used by one at a time.
+            lock (portLock) return Command_RequestLocked(s, ref reply);
+        }
+
+        private short Command_RequestLocked(string s, ref string reply)
         {
              int b, cc1, i, j = 0;
              byte checksum, rcv_checksum;
@@ -271,9 +286,9 @@ namespace selvoMex.Droid
                             if (rc1 == 0)
                             {
                                 SputC(NAK);
-                                // A timeout inside a frame sends NAK but keeps waiting, so a
-                                // silent line blocks here with no limit.
-                                continue;
+                                // A timeout inside a frame sends NAK and ends the request with the
+                                // timeout code.
+                                return 129;
                             }
                             if (rc1 != ETX)
                             {
@@ -331,8 +346,8 @@ namespace selvoMex.Droid
                  if (mType == '\x1A') //presend reply
                         {
                             System.Threading.Thread.Sleep(500);
-                            again = true; //again
-                            break;
+                            b--; //again
+                            continue;
                         }
                         else if (mType == '\x0E' && j < 3)
                         {
@@ -490,8 +505,7 @@ namespace selvoMex.Droid
             checksum %= 100;
             checks = checksum.ToString("00");
 
-            // Runs twice, for cc = 1 and 2. The first byte after ETX is consumed, and the ACK test
-            // uses the byte after it.
+            // Runs twice, for cc = 1 and 2. The ACK test uses the first byte after ETX.
             for (cc = 1; cc < 3; cc++)
             {
                 SputC(2);
@@ -500,9 +514,9 @@ namespace selvoMex.Droid
                 SputC(checks.Substring(1, 1));
                 SputC(3);
 
-                if (waitc(3000) != 0)
+                rrr = (char)waitc(3000);
+                if (rrr != 0)
                 {
-                    rrr = (char)sbuff();
                     if (rrr == ACK) 
                         return 1;
                 }
@@ -557,6 +571,8 @@ namespace selvoMex.Droid
         private byte NAK = 0x15;
         private byte CAN = 0x18;
         private byte[] packet = new byte[300];
+        private volatile bool scanBusy = false;
+        private static readonly object portLock = new object();
         public bool IsOpen = false;
         public static SerialPort.SerialPortWrapper.SerialPort LibSerialPort;
 
