@@ -224,12 +224,12 @@ namespace ZenvotraPrinterLibrary
 		}
 
 		/// <summary>
-		/// The explicit cast throws InvalidCastException if p0's managed type does not implement
+		/// The cast throws InvalidCastException if p0's Java object does not implement
 		/// IZenvotraPrinterService. A null p0 reaches the action as null.
 		/// </summary>
 		protected override void OnConnected(Java.Lang.Object p0)
 		{
-			myact((global::Com.Mat.Sunmilibrary.Peripheral.Printer.IZenvotraPrinterService)p0);
+			myact(global::Java.Interop.JavaObjectExtensions.JavaCast<global::Com.Mat.Sunmilibrary.Peripheral.Printer.IZenvotraPrinterService>(p0));
 		}
 	}
 }
