@@ -60,8 +60,7 @@ namespace selvoMex
             // fee. Example: amount 100, pct 2.5, fixedFee 0.40 gives share 2.90; at rate 1.1 the
             // result is 113.19.
             decimal share = Math.Round(amount * (pct / 100) + fixedFee, 2);
-            // The cast to decimal does nothing, because rate is already decimal.
-            return Math.Round((amount + share) * (decimal)rate, 2);
+            return Math.Round((amount + share) * rate, 2);
         }
 
         /// <summary>
