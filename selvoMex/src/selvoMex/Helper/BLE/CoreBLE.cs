@@ -87,7 +87,7 @@ namespace selvoMex.Helper.BLE
             }
             catch (Exception ex)
             {
-                await Dlg.MessageBox("BLE", ex.Message.ToString(), Dlg.MsgTypes.OK, false);
+                await Dlg.MessageBox("BLE", ex.Message, Dlg.MsgTypes.OK, false);
             }
         }
 
@@ -237,7 +237,7 @@ namespace selvoMex.Helper.BLE
             catch (Exception ex)
             {
                 await myGlobals.HideIndicator();
-                await Dlg.MessageBox("BLE", ex.Message.ToString(), Dlg.MsgTypes.OK, false);
+                await Dlg.MessageBox("BLE", ex.Message, Dlg.MsgTypes.OK, false);
                 return false;
             }
         }
@@ -317,7 +317,7 @@ namespace selvoMex.Helper.BLE
             catch (Exception ex)
             {
                 await myGlobals.HideIndicator();
-                await Dlg.MessageBox("BLE", ex.Message.ToString(), Dlg.MsgTypes.OK, false);
+                await Dlg.MessageBox("BLE", ex.Message, Dlg.MsgTypes.OK, false);
                 return false;
             }
         }
