@@ -440,22 +440,20 @@ namespace selvoMex.Helper.BLE
                 debugdata = "";
                 byte[] outbytes = new byte[10];
 
-                byte[] bytes = data;
-
                 // Data longer than 10 bytes is sent in 10-byte chunks, with a shorter last chunk.
                 // For example 23 bytes are sent as 10, 10 and 3.
-                if (bytes.Length > 10)
+                if (data.Length > 10)
                 {
-                    for (int j = 0; j < bytes.Length; j += 10)
+                    for (int j = 0; j < data.Length; j += 10)
                     {
-                        int size = bytes.Length - j;
+                        int size = data.Length - j;
                         if (size < 10)
                         {
                             outbytes = new byte[size];
                         }
                         for (int i = 0; i < outbytes.Length; i++)
                         {
-                            outbytes[i] = bytes[j + i];
+                            outbytes[i] = data[j + i];
                         }
                         // Each chunk is written again every 200 ms until WriteAsync returns 0.
                         while (true)
@@ -470,7 +468,7 @@ namespace selvoMex.Helper.BLE
                 else
                 {
                     await Task.Delay(200);
-                    await cOut.WriteAsync(bytes);
+                    await cOut.WriteAsync(data);
                 }
 
 
