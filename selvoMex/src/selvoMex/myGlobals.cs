@@ -177,8 +177,7 @@ namespace selvoMex
         {
             DateTime utcTime = DateTime.UtcNow;
             TimeZoneInfo easternZone = TimeZoneInfo.FindSystemTimeZoneById("Europe/Athens");
-            DateTime easternTime = TimeZoneInfo.ConvertTimeFromUtc(utcTime, easternZone);
-            return easternTime;
+            return TimeZoneInfo.ConvertTimeFromUtc(utcTime, easternZone);
         }
 
         /// <summary>
@@ -198,8 +197,7 @@ namespace selvoMex
         public static DateTime toGreeceTime(DateTime utcTime)
         {
             TimeZoneInfo easternZone = TimeZoneInfo.FindSystemTimeZoneById("Europe/Athens");
-            DateTime easternTime = TimeZoneInfo.ConvertTimeFromUtc(utcTime, easternZone);
-            return easternTime;
+            return TimeZoneInfo.ConvertTimeFromUtc(utcTime, easternZone);
         }
 
         /// <summary>
