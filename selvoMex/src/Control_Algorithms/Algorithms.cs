@@ -331,8 +331,7 @@ namespace Control_Algorithms
 
             // The final % 10 turns a sum ending in 0 into check digit 0 instead of 10. A sum of 27
             // gives 3, and a sum of 30 gives 0.
-            int checkDigit = (10 - (sum % 10)) % 10;
-            return checkDigit;
+            return (10 - (sum % 10)) % 10;
         }
 
         /// <summary>
