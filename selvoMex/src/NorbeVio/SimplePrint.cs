@@ -3338,53 +3338,45 @@ namespace NorbeVio
                             case "7":
                                 t5 = System.Convert.ToBase64String(selvoMex.myGlobals.getBitmap("selvoMex.Images.logo.Qualaro.bmp"));
 
-                                var s9 = "<div style=\"text-align:center;padding-bottom: 5px;height: 174px;width: 100%;background: url(data:image/png;base64," + t5 + ") no-repeat center center\" > </div>";
-                                lines[i].Cmd = s9;
+                                lines[i].Cmd = "<div style=\"text-align:center;padding-bottom: 5px;height: 174px;width: 100%;background: url(data:image/png;base64," + t5 + ") no-repeat center center\" > </div>";
                                 break;
                             case "2":
 
                                 t5 = System.Convert.ToBase64String(selvoMex.myGlobals.getBitmap("selvoMex.Images.logo.RENVAREX.bmp"));
-                                var s91 = "<div style=\"text-align:center;padding-bottom: 5px;height: 117px;width: 100%;background: url(data:image/png;base64," + t5 + ") no-repeat center center\" > </div>";
-                                lines[i].Cmd = s91;
+                                lines[i].Cmd = "<div style=\"text-align:center;padding-bottom: 5px;height: 117px;width: 100%;background: url(data:image/png;base64," + t5 + ") no-repeat center center\" > </div>";
                                 break;
                             case "3":
                                 t5 = System.Convert.ToBase64String(selvoMex.myGlobals.getBitmap("selvoMex.Images.logo.RBS.BMP"));
 
-                                var s92 = "<div style=\"text-align:center;padding-bottom: 5px;height: 72px;width: 100%;background: url(data:image/png;base64," + t5 + ") no-repeat center center\" > </div>";
-                                lines[i].Cmd = s92;
+                                lines[i].Cmd = "<div style=\"text-align:center;padding-bottom: 5px;height: 72px;width: 100%;background: url(data:image/png;base64," + t5 + ") no-repeat center center\" > </div>";
                                 break;
                             case "4":
                                 t5 = System.Convert.ToBase64String(selvoMex.myGlobals.getBitmap("selvoMex.Images.logo.PAYLINK256.bmp"));
 
-                                var s93 = "<div style=\"text-align:center;padding-bottom: 5px;height: 72px;width: 100%;background: url(data:image/png;base64," + t5 + ") no-repeat center center\" > </div>";
-                                lines[i].Cmd = s93;
+                                lines[i].Cmd = "<div style=\"text-align:center;padding-bottom: 5px;height: 72px;width: 100%;background: url(data:image/png;base64," + t5 + ") no-repeat center center\" > </div>";
                                 break;
                             case "5":
 
                                 t5 = System.Convert.ToBase64String(selvoMex.myGlobals.getBitmap("selvoMex.Images.logo.Zendetec.bmp"));
 
-                                var s94 = "<div style=\"text-align:center;padding-bottom: 5px;height: 72px;width: 100%;background: url(data:image/png;base64," + t5 + ") no-repeat center center\" > </div>";
-                                lines[i].Cmd = s94;
+                                lines[i].Cmd = "<div style=\"text-align:center;padding-bottom: 5px;height: 72px;width: 100%;background: url(data:image/png;base64," + t5 + ") no-repeat center center\" > </div>";
                                 break;
                             case "6":
                                 t5 = System.Convert.ToBase64String(selvoMex.myGlobals.getBitmap("selvoMex.Images.logo.ZendetecTxt.bmp"));
 
-                                var s95 = "<div style=\"text-align:center;padding-bottom: 5px;height: 72px;width: 100%;background: url(data:image/png;base64," + t5 + ") no-repeat center center\" > </div>";
-                                lines[i].Cmd = s95;
+                                lines[i].Cmd = "<div style=\"text-align:center;padding-bottom: 5px;height: 72px;width: 100%;background: url(data:image/png;base64," + t5 + ") no-repeat center center\" > </div>";
                                 break;
                             case "1":
                                 t5 = System.Convert.ToBase64String(selvoMex.myGlobals.getBitmap("selvoMex.Images.logo.smartpay.bmp"));
 
-                                var s96 = "<div style=\"text-align:center;padding-bottom: 5px;height: 72px;width: 100%;background: url(data:image/png;base64," + t5 + ") no-repeat center center\" > </div>";
-                                lines[i].Cmd = s96;
+                                lines[i].Cmd = "<div style=\"text-align:center;padding-bottom: 5px;height: 72px;width: 100%;background: url(data:image/png;base64," + t5 + ") no-repeat center center\" > </div>";
                                 break;
 
 
                             default:
                                 t5 = System.Convert.ToBase64String(selvoMex.myGlobals.getBitmap("selvoMex.Images.logo.RBS.BMP"));
 
-                                var s97 = "<div style=\"text-align:center;padding-bottom: 5px;height: 724px;width: 100%;background: url(data:image/png;base64," + t5 + ") no-repeat center center\" > </div>";
-                                lines[i].Cmd = s97;
+                                lines[i].Cmd = "<div style=\"text-align:center;padding-bottom: 5px;height: 724px;width: 100%;background: url(data:image/png;base64," + t5 + ") no-repeat center center\" > </div>";
                                 break;
                         }
 
