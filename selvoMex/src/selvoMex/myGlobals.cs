@@ -140,13 +140,13 @@ namespace selvoMex
         /// </summary>
         public static bool ValidateAFM(string afm)
         {
-            int luhnNumber = 0;
+            int afmNumber = 0;
 
             //check if the number provided has just zeros.
             if (afm == "000000000") return false;
 
             //check digit
-            if (afm.Length == 9 && int.TryParse(afm, out luhnNumber))
+            if (afm.Length == 9 && int.TryParse(afm, out afmNumber))
             {
                 // The first eight digits are weighted by powers of two, from 2^8 down to 2^1. The
                 // sum mod 11, then mod 10, must equal the ninth digit.
