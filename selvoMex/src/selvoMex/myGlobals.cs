@@ -356,10 +356,10 @@ namespace selvoMex
         public static async Task<bool> ExistsTextFile(string filename)
         {
             var folderPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            string fhandle = Path.Combine(folderPath, filename);
+            string filePath = Path.Combine(folderPath, filename);
 
             await Task.Delay(0);
-            if (File.Exists(fhandle))
+            if (File.Exists(filePath))
                 return true;
             return false;
         }
@@ -371,11 +371,11 @@ namespace selvoMex
         public static async void DeleteTextFile(string filename)
         {
             var folderPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            string fhandle = Path.Combine(folderPath, filename);
+            string filePath = Path.Combine(folderPath, filename);
 
-            if (File.Exists(fhandle))
+            if (File.Exists(filePath))
             {
-                File.Delete(fhandle);
+                File.Delete(filePath);
             }
             await Task.Delay(0);
         }
@@ -387,10 +387,10 @@ namespace selvoMex
         {
             string res = "";
             var folderPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            string fhandle = Path.Combine(folderPath, filename);
+            string filePath = Path.Combine(folderPath, filename);
 
-            if (File.Exists(fhandle))
-                res = File.ReadAllText(fhandle);
+            if (File.Exists(filePath))
+                res = File.ReadAllText(filePath);
             await Task.Delay(0);
             return res;
         }
@@ -398,10 +398,10 @@ namespace selvoMex
         public static async Task WriteTextFile(string filename, string data)
         {
             var folderPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            string fhandle = Path.Combine(folderPath, filename);
+            string filePath = Path.Combine(folderPath, filename);
 
             // Overwrites the whole file each time.
-            File.WriteAllText(fhandle, data);
+            File.WriteAllText(filePath, data);
             await Task.Delay(0);
         }
 
