@@ -1327,7 +1327,7 @@ namespace NorbeVio
             // was present and parsed.
             errorMessage = "";
 
-            var myDeserializedClass = new List<NorbeVio.Responses.Transactions.PaymentsList.Super>();
+            var entries = new List<NorbeVio.Responses.Transactions.PaymentsList.Super>();
             
             try
             {
@@ -1337,35 +1337,35 @@ namespace NorbeVio
                 if (rt.payload.output == null)
                 {
                     errorMessage = rt.payload.errorCode + ": " + rt.payload.errorDescription;
-                    return myDeserializedClass;
+                    return entries;
                 }
             }
             catch (Exception ex)
             {
                 errorMessage = ex.Message;
-                return myDeserializedClass;
+                return entries;
             }
 
 
             // The response is cut into flat objects by splitting on '{'. This works only while
             // each output entry is a flat object of string values with no nested braces. The JSON
             // was already parsed once above, just to find a missing output or an error.
-            var mema = json.Split('{').ToList();
-            for (int i = 0; i < mema.Count; i++)
+            var fragments = json.Split('{').ToList();
+            for (int i = 0; i < fragments.Count; i++)
             {
                 // Fragments that are blank, or that belong to the payload, output or array
                 // wrapper, are dropped in place, so index i then points at the next fragment. Each
                 // remaining fragment becomes one entry.
-                while (i < mema.Count && (string.IsNullOrEmpty(mema[i].Trim()) || mema[i].ToLower().Contains("payload") || mema[i].ToLower().Contains("output") || mema[i].Contains('[')))
+                while (i < fragments.Count && (string.IsNullOrEmpty(fragments[i].Trim()) || fragments[i].ToLower().Contains("payload") || fragments[i].ToLower().Contains("output") || fragments[i].Contains('[')))
                 {
-                    mema.RemoveAt(i);
+                    fragments.RemoveAt(i);
                 }
-                if (i >= mema.Count) break;
+                if (i >= fragments.Count) break;
 
                 // Each fragment has lost its opening '{' and still ends in one extra character.
                 // For example, "a":"1"}, becomes {"a":"1"} once the last character is cut and '{'
                 // is put back.
-                var clean = "{" + mema[i].Remove(mema[i].Length - 1, 1);
+                var clean = "{" + fragments[i].Remove(fragments[i].Length - 1, 1);
                 // The last entry still carries the tail of the payload. For example,
                 // {"a":"2"}]},"errorCode":... is cut at the error code to give {"a":"2"}]}, and
                 // then the "]}" is stripped to leave {"a":"2"}.
@@ -1380,10 +1380,10 @@ namespace NorbeVio
                 // Every value in an entry must be a JSON string, because the entry is read as a
                 // string-to-string dictionary.
                 j.dict = JsonConvert.DeserializeObject<Dictionary<string, string>>(clean);
-                myDeserializedClass.Add(j);
+                entries.Add(j);
             }
 
-            return myDeserializedClass;
+            return entries;
         }
         /// <summary>
         /// Builds receipt data from a transaction record held on the device, not from a server
