@@ -400,8 +400,8 @@ namespace NorbeVio
                                 if (AppHelper.ApplicationType != default(AppHelper.AppType) && AppHelper.ApplicationType != AppHelper.AppType.QA_RENVAREX && AppHelper.ApplicationType != AppHelper.AppType.SandBox)
                                 {
                                     temp[6].Payment = cat.ToList();
-                                    var temp560 = temp[6].Payment.FirstOrDefault(c => c.legacyCode == "90510");
-                                    if (independant != null && independant.id != null && temp560 == null)
+                                    var existing90510 = temp[6].Payment.FirstOrDefault(c => c.legacyCode == "90510");
+                                    if (independant != null && independant.id != null && existing90510 == null)
                                         temp[6].Payment.Add(independant);
                                 }
                                 else
