@@ -508,11 +508,11 @@ namespace selvoMex.Droid
             // Runs twice, for cc = 1 and 2. The ACK test uses the first byte after ETX.
             for (cc = 1; cc < 3; cc++)
             {
-                SputC(2);
+                SputC(STX);
                 SputS(s);
                 SputC(checks.Substring(0, 1));
                 SputC(checks.Substring(1, 1));
-                SputC(3);
+                SputC(ETX);
 
                 rrr = (char)waitc(3000);
                 if (rrr != 0)
