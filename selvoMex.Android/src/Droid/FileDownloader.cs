@@ -23,12 +23,12 @@ namespace selvoMex.Droid
             {
                 var context = MainActivity.Instance;
                 var documentsPath = context.GetExternalFilesDir(null).AbsolutePath;
-                var localFilename = Path.Combine(documentsPath, folder);
-                var file = Directory.CreateDirectory(localFilename);
+                var folderPath = Path.Combine(documentsPath, folder);
+                var file = Directory.CreateDirectory(folderPath);
 
-                File.WriteAllBytes(localFilename +"/"+ filename, data);
+                File.WriteAllBytes(folderPath +"/"+ filename, data);
 
-                return localFilename+"/" + filename;
+                return folderPath+"/" + filename;
             }
             catch (System.Exception ex)
             {
@@ -44,16 +44,16 @@ namespace selvoMex.Droid
                 vcallback = callback;
                 var context = MainActivity.Instance;
                 var documentsPath = context.GetExternalFilesDir(null).AbsolutePath;
-                var localFilename = Path.Combine(documentsPath, folder);
-                var file = Directory.CreateDirectory(localFilename);
+                var folderPath = Path.Combine(documentsPath, folder);
+                var file = Directory.CreateDirectory(folderPath);
                 try
                 {
                     WebClient client = new WebClient();
                     client.DownloadProgressChanged +=new DownloadProgressChangedEventHandler(WebClient_DownloadProgressChanged);
                     client.DownloadFileCompleted += new System.ComponentModel.AsyncCompletedEventHandler(Completed);
-                    string folderPath = System.IO.Path.Combine(localFilename, Path.GetFileName(url));
-                    client.DownloadFileAsync(new System.Uri(url), folderPath);
-                    return folderPath;
+                    string filePath = System.IO.Path.Combine(folderPath, Path.GetFileName(url));
+                    client.DownloadFileAsync(new System.Uri(url), filePath);
+                    return filePath;
                 }
                 catch (Exception e)
                 {
