@@ -772,11 +772,11 @@ namespace selvoMex
             data[0] = (Byte)((IntNumber >> 8) & 0xFF);
             return data;
         }
-        private Int32 ByteToInt(byte high, byte low)
+        private Int32 ByteToInt(byte low, byte high)
         {
-            // Takes high and low in the order given; callers pass data[1] then data[0], so the
+            // Callers pass the low byte data[1] first and the high byte data[0] second, so the
             // result is 256 * data[0] + data[1], the big-endian length from the two prefix bytes.
-            return 256 * low + high;
+            return 256 * high + low;
         }
         private ErorMsg? ResponceToErrorMsg(string responce)
         {
