@@ -125,12 +125,12 @@ namespace selvoMex
 
         private string Header(string Msg, Direction D)
         {
-            return D.ToString() + "0101" + Msg;
+            return D.ToString() + cmbProtocolVariant + ProtocolVersion + Msg;
         }
 
         private string Header_1098(string Msg, Direction D)
         {
-            return "00" + D.ToString() + "0110" + Msg;
+            return "00" + D.ToString() + cmbProtocolVariant + ProtocolVersion_1098 + Msg;
         }
         /// <summary>
         /// A new Random per call can repeat values when called in quick succession. The upper bound
@@ -684,7 +684,7 @@ namespace selvoMex
             str = str.Remove(0, 2); // remove first 2 bytes 0 and 56 eg. (0-56-1-0-1-0-1-C-/-S ....)
             // Receipt data is only taken from a successful result ("/00/D") for the current
             // session in the MEL/0101 variant.
-            string HeaderWithSessionNumber = Direction.MEL.ToString() + "0101" + "C/S" + SessionNumber + "/00/D";
+            string HeaderWithSessionNumber = Direction.MEL.ToString() + cmbProtocolVariant + ProtocolVersion + "C/S" + SessionNumber + "/00/D";
 
 
             if (str.StartsWith(HeaderWithSessionNumber) && str.Contains("/P"))
@@ -709,7 +709,7 @@ namespace selvoMex
             str = str.Remove(0, 2); // remove first 2 bytes 0 and 56 eg. (0-56-1-0-1-1-0 ....)
             // The 1098 variant accepts receipt data from any POS/0110 reply containing "/P",
             // without checking session or success.
-            string HeaderWithSessionNumber = Direction.POS.ToString() + "0110" ;
+            string HeaderWithSessionNumber = Direction.POS.ToString() + cmbProtocolVariant + ProtocolVersion_1098 ;
 
 
             if (str.StartsWith(HeaderWithSessionNumber) && str.Contains("/P"))
