@@ -11,8 +11,7 @@ namespace selvoMex.Droid
     {
         public void HideKeyboard()
         {
-            var context = MainActivity.Instance;
-            var activity = (Android.App.Activity)context;
+            var activity = MainActivity.Instance;
             var view = activity.CurrentFocus;
             if (view != null)
             {

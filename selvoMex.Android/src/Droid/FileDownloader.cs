@@ -75,7 +75,7 @@ namespace selvoMex.Droid
 
         public void closeApplication()
         {
-            var context = (Android.App.Activity)MainActivity.Instance;
+            var context = MainActivity.Instance;
             context.FinishAffinity();
         }
 

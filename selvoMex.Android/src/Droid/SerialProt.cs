@@ -402,7 +402,7 @@ namespace selvoMex.Droid
                 int len = LibSerialPort.Read(b, 0, 1);
                 if (len >0)
                 {
-                    return (byte)b[0];
+                    return b[0];
                 }
                 aaa = System.Environment.TickCount;
             }            
@@ -426,7 +426,7 @@ namespace selvoMex.Droid
                 int len = LibSerialPort.Read(ba, 0, 1);
                 if (len > 0 && ba[0] == b)
                 {
-                    return (byte)ba[0];
+                    return ba[0];
                 }
                 aaa = System.Environment.TickCount;
             }
@@ -437,7 +437,7 @@ namespace selvoMex.Droid
         public void SputC(byte s) 
         {
             byte[] ba = new byte[1];
-            ba[0] = (byte)s;
+            ba[0] = s;
 
             LibSerialPort.Write(ba, 1);
         }

@@ -30,7 +30,7 @@ namespace selvoMex.Droid
             intent.PutExtra("IS_SHOW_SETTING", true);
             intent.PutExtra("IS_SHOW_ALBUM", true);
             // запускаем активность с кодом 1
-            ((Activity)MainActivity.Instance).StartActivityForResult(intent, 1);
+            MainActivity.Instance.StartActivityForResult(intent, 1);
 
             return activity.Task;
 

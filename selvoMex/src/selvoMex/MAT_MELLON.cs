@@ -767,7 +767,7 @@ namespace selvoMex
         {
             // Big-endian 16-bit length: byte 0 is the high byte, byte 1 the low byte, e.g. 300
             // gives { 0x01, 0x2C }. Values above 65535 lose their upper bits.
-            Byte[] data = { (Byte)0, (Byte)(IntNumber & 0xFF) };
+            Byte[] data = { 0, (Byte)(IntNumber & 0xFF) };
 
             data[0] = (Byte)((IntNumber >> 8) & 0xFF);
             return data;
