@@ -107,8 +107,7 @@ namespace selvoMex.Droid
 
         public async Task<byte[]> ReadFileBytesAsync(string path)
         {
-            byte[] bytes = System.IO.File.ReadAllBytes(path);
-            return bytes;
+            return System.IO.File.ReadAllBytes(path);
         }
 
         public async Task InstallUWP(string path)
