@@ -1,6 +1,6 @@
 // Device bindings over the Mono.Android stand-in: the README's examples for the bindings the app
-// does not call (001 VAS, 005 scanner settings, 006 Telterix service), and a print job of the DAL
-// binding (004) through its printer invoker.
+// does not call (ComDravezaVas VAS, ComMatJalreraUtils scanner settings, Com Telterix service), and
+// a print job of the ComJalreraDal DAL binding through its printer invoker.
 using System;
 using System.IO;
 using Android.App;
@@ -41,7 +41,7 @@ namespace selvoMex.Tests {
 			var conn = new Connection ();
 			var listener = new Listener ();
 
-			// 001 VAS
+			// ComDravezaVas VAS
 			Application.Context.BindService (new Intent ("com.draveza.vas.IVASInterface"), conn, Bind.AutoCreate);
 			var vas = VASInterfaceStub.AsInterface (conn.Binder);
 			vas.Sale (new VASPayload (), listener);
@@ -49,11 +49,11 @@ namespace selvoMex.Tests {
 			Assert.NotNull (listener.Completed);
 			vas.PrintLast (listener);
 
-			// 005 scanner settings
+			// ComMatJalreraUtils scanner settings
 			var settings = JalreraScannerSettingsManager.GetInstance (Application.Context);
 			settings.ScanMode = 2; settings.PrefixSeparator = "#";
 
-			// 006 Telterix service
+			// Com Telterix service
 			Application.Context.BindService (new Intent ("telterix.aidlservice.jiuiv5.ITelterixService"), conn, Bind.AutoCreate);
 			var printer = TelterixServiceStub.AsInterface (conn.Binder);
 			printer.PrintText ("Receipt 42\n", null); printer.PrintQRCode ("42", 4, 1, null); printer.CutPaper (null);

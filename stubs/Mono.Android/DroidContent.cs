@@ -1,6 +1,6 @@
 // Stand-in for the parts of Android.App, Android.Content, Android.Net, Android.OS and
-// AndroidX.Core.Content that the Droid head (003) calls: activity results, services bound by
-// intent, broadcasts to registered receivers, app files and file URIs.
+// AndroidX.Core.Content that the Droid head (selvoMex.Android) calls: activity results, services
+// bound by intent, broadcasts to registered receivers, app files and file URIs.
 using System;
 using System.Collections.Generic;
 using System.IO;

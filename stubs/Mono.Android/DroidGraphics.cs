@@ -1,6 +1,6 @@
-// Stand-in for the parts of Android.Graphics that the Droid head (003) calls: decoding and
-// compressing images (PNG, JPEG, WebP through SixLabors.ImageSharp), pixel access, and a canvas that
-// fills and copies pixels.
+// Stand-in for the parts of Android.Graphics that the Droid head (selvoMex.Android) calls: decoding
+// and compressing images (PNG, JPEG, WebP through SixLabors.ImageSharp), pixel access, and a canvas
+// that fills and copies pixels.
 using System;
 using System.IO;
 using Android.Runtime;

@@ -1,5 +1,5 @@
-// Stand-in for the parts of Java.IO that the Droid head (003) calls: files and byte streams over
-// the local file system.
+// Stand-in for the parts of Java.IO that the Droid head (selvoMex.Android) calls: files and byte
+// streams over the local file system.
 using System;
 using System.IO;
 using Android.Runtime;

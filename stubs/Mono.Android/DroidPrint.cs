@@ -1,5 +1,5 @@
-// Stand-in for the parts of Android.Print and AndroidX.Print that the Droid head (003) calls: the
-// system print service. A print job is written to a file in the app's print folder
+// Stand-in for the parts of Android.Print and AndroidX.Print that the Droid head (selvoMex.Android)
+// calls: the system print service. A print job is written to a file in the app's print folder
 // ($SELVOMEX_DATA/print, else ~/.local/share/selvoMex/print): a document as its adapter writes it,
 // a bitmap as a PNG.
 using System;

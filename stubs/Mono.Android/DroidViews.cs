@@ -1,5 +1,5 @@
 // Stand-in for the parts of Android.Views, Android.Views.InputMethods and Android.Widget that the
-// Droid head (003) calls: key events, the soft keyboard, view layout parameters.
+// Droid head (selvoMex.Android) calls: key events, the soft keyboard, view layout parameters.
 using System;
 using Android.OS;
 using Android.Runtime;

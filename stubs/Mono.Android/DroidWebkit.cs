@@ -1,7 +1,7 @@
-// Stand-in for the parts of Android.Webkit that the Droid head (003) calls to turn receipt HTML into
-// a bitmap. There is no browser engine here: the page is read as text lines (tags give the line
-// breaks), its height is that of the lines, and drawing paints each character as a solid cell, so
-// the bitmap has the page's text layout but no letter shapes.
+// Stand-in for the parts of Android.Webkit that the Droid head (selvoMex.Android) calls to turn
+// receipt HTML into a bitmap. There is no browser engine here: the page is read as text lines
+// (tags give the line breaks), its height is that of the lines, and drawing paints each character
+// as a solid cell, so the bitmap has the page's text layout but no letter shapes.
 using System;
 using System.Collections.Generic;
 using System.Linq;

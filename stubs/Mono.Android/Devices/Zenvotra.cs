@@ -1,7 +1,7 @@
 // Stand-in for the Java side of the built-in printer APIs: com/renviro/sunmiv2/ZenvotraPrinter
-// (006), the Telterix printer service (006, AIDL), the printer service of com/mat/sunmilibrary
-// (007) and the Zenvotra scanner service. All print on the stand-in receipt printer, show on the
-// logged customer display and answer through the callback passed last, if any.
+// (Com), the Telterix printer service (Com, AIDL), the printer service of com/mat/sunmilibrary
+// (ComMatSunmilibrary) and the Zenvotra scanner service. All print on the stand-in receipt
+// printer, show on the logged customer display and answer through the callback passed last, if any.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -120,7 +120,7 @@ namespace Android.Runtime.Devices {
 			var printer = new JObject (sunmi);
 			JavaVm.DefineAny (sunmi, null, (n, s) => n == "getInstance" ? (o, a) => printer : PrinterApi ("com/renviro/sunmiv2/ZenvotraCallback") (n, s));
 
-			// 007: the printer service reaches the app through InnerPrinterCallback.onConnected.
+			// ComMatSunmilibrary: the printer service reaches the app through InnerPrinterCallback.onConnected.
 			var service = new JObject (lib + "ZenvotraPrinterService");
 			JavaVm.DefineAny (lib + "ZenvotraPrinterService", null, PrinterApi (null));
 			var manager = new JObject (lib + "InnerPrinterManager");

@@ -9,8 +9,8 @@ namespace ZenvotraPrinterLibrary.Helpers
 {
     /// <summary>
     /// The terminal's built-in printer and customer display through the printer service of the
-    /// 007 library. The service is bound once, on first use; while it is not connected every call
-    /// does nothing.
+    /// ComMatSunmilibrary printer binding. The service is bound once, on first use; while it is not
+    /// connected every call does nothing.
     /// </summary>
     public sealed class ZenvotraPrintHelper
     {
