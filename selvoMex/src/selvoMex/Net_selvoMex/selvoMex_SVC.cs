@@ -134,22 +134,22 @@ namespace selvoMex.Net_selvoMex
 
         #region Bribera (card and IRIS payment requests)
 
-        public Task<BriberaDataResponse> Briberaayment(BriberaData data)
+        public Task<BriberaDataResponse> BriberaPayment(BriberaData data)
             => Call("api/Bribera/Payment", Method.POST, data, new BriberaDataResponse());
 
         /// <summary>
         /// The IRIS withdrawal request; the reply carries the pay-gate URL shown as QR code.
         /// </summary>
-        public Task<BriberaDataResponse> BriberaaymentDev(BriberaData data)
+        public Task<BriberaDataResponse> BriberaPaymentDev(BriberaData data)
             => Call("api/Bribera/PaymentDev", Method.POST, data, new BriberaDataResponse());
 
-        public Task<BriberaDataResponse> BriberaaymentUpdate(BriberaData data, string id)
+        public Task<BriberaDataResponse> BriberaPaymentUpdate(BriberaData data, string id)
             => Call($"api/Bribera/Payment/{id}", Method.PUT, data, new BriberaDataResponse());
 
         /// <summary>
         /// 1 when the request was cancelled.
         /// </summary>
-        public Task<int> BriberaaymentCancel(string id)
+        public Task<int> BriberaPaymentCancel(string id)
             => Call($"api/Bribera/Payment/{id}", Method.DELETE, null, 0);
 
         #endregion

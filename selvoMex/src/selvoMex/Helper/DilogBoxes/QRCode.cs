@@ -269,7 +269,7 @@ namespace selvoMex.Helper.DilogBoxes
                     // The cancel request returns 1 when cancelled, 2 when the transaction state
                     // has moved on and can no longer be cancelled, and any other value when
                     // cancelling did not complete. The branches below follow those messages.
-                    int ert = await iProc.BriberaaymentCancel(_idd);
+                    int ert = await iProc.BriberaPaymentCancel(_idd);
                     if (ert == 1)
                     {
                         cbtn1.IsVisible = false;

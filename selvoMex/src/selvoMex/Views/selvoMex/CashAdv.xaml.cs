@@ -309,7 +309,7 @@ namespace selvoMex.Views.selvoMex
                 // QR box below.
                 while (true)
                 {
-                    _DesqResult = await iProc.BriberaaymentDev(DesqData);
+                    _DesqResult = await iProc.BriberaPaymentDev(DesqData);
                     if (!String.IsNullOrEmpty(_DesqResult._id)) break;
                     if (cntdesq >= 4) break;
 

@@ -709,7 +709,7 @@ namespace selvoMex.Views.selvoMex
                         BriberaDataResponse DesqResult;
                         while (true)
                         {
-                            DesqResult = await iProc.Briberaayment(DesqData);
+                            DesqResult = await iProc.BriberaPayment(DesqData);
                             if (!string.IsNullOrEmpty(DesqResult._id))
                             {
                                 break; 
@@ -774,7 +774,7 @@ namespace selvoMex.Views.selvoMex
                         // LorvaZoTransData is set to COMPLETED.
                         DesqData.status = "PENDING";
                         AppHelper.transactions.SeldelixStatus(DesqData, LorvaZoTransData);
-                        _ = await iProc.BriberaaymentUpdate(DesqData, DesqResult._id);
+                        _ = await iProc.BriberaPaymentUpdate(DesqData, DesqResult._id);
                         SimplePrint prn1 = new SimplePrint(PaperWidth.ThirtyTwo, PrintType.Original, AppHelper.transactions.SimpleData);
                         // A failed print does not undo the payment; the receipt can be printed
                         // again from the reprint list.
