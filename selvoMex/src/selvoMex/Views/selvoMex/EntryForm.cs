@@ -1631,21 +1631,21 @@ namespace selvoMex.Views.selvoMex
                                             return;
                                         }
 
-                                        string skata;
-                                        string[] skataarr;
+                                        string amountText;
+                                        string[] amountParts;
                                         // The amount is cut, not rounded, to two decimals after
                                         // '.' is turned into ','. For example, "12.345" becomes
                                         // "12,34", which parses as 12.34 under the comma-decimal
                                         // culture set in the constructor. Text with no separator
                                         // is parsed as it stands.
-                                        skata = eamnt.Text.Replace(".", ",");
-                                        skataarr = skata.Split(',');
+                                        amountText = eamnt.Text.Replace(".", ",");
+                                        amountParts = amountText.Split(',');
 
-                                        if (skataarr.Count() > 1)
+                                        if (amountParts.Count() > 1)
                                         {
-                                            if (skataarr[1].Length >= 3)
+                                            if (amountParts[1].Length >= 3)
                                             {
-                                                skata = skataarr[0] + "," + skataarr[1].Substring(0, 2);
+                                                amountText = amountParts[0] + "," + amountParts[1].Substring(0, 2);
                                             }
                                         }
 
@@ -1653,13 +1653,13 @@ namespace selvoMex.Views.selvoMex
                                         // constructor sets to myGlobals.CurrentUICulture. Here ','
                                         // must be the decimal separator for "12,34" to mean twelve
                                         // and a bit.
-                                        decimal eamtnt = decimal.Parse(skata, NumberStyles.Number | NumberStyles.AllowCurrencySymbol);
+                                        decimal amount = decimal.Parse(amountText, NumberStyles.Number | NumberStyles.AllowCurrencySymbol);
 
-                                        vsetlamount = eamtnt;
+                                        vsetlamount = amount;
 
                                         // Zero or negative amounts are refused after truncation.
                                         // For example, "0,001" becomes "0,00" and is refused.
-                                        if (eamtnt <= 0)
+                                        if (amount <= 0)
                                         {
                                             confirmTap = false;
                                             await Dlg.MessageBox("selvoMex", "Παρακαλώ συμπληρώστε την αξία συναλλαγής για συνέχεια.", Dlg.MsgTypes.OK, false);
