@@ -532,7 +532,7 @@ namespace selvoMex.Views.selvoMex
 
 
 
-                            var cmdAlignLeft = new byte[] { 0x1b, 0x21, 0x00 };
+                            var normalTextMode = new byte[] { 0x1b, 0x21, 0x00 };
                              // The plain-text form has no '}', so this normally prints the whole
                              // report as one Print call after a single raw command.
                              words1 = ReportString.Split('}');
@@ -544,7 +544,7 @@ namespace selvoMex.Views.selvoMex
                                 string printString = item.Replace("{0/./0/5/", "");
                                 printString = printString.Replace("/", "");
 
-                                DependencyService.Get<ZenvotraPos>().PrintRaw(cmdAlignLeft);
+                                DependencyService.Get<ZenvotraPos>().PrintRaw(normalTextMode);
                                 DependencyService.Get<ZenvotraPos>().Print(printString);
 
 
