@@ -64,9 +64,9 @@ namespace selvoMex.Helper.DilogBoxes
         /// Tick counters. Each one rises by one per timer tick. Because the interval is 1000 ms,
         /// they count seconds since the popup opened.
         /// </summary>
-        int cnnnt = 0;
-        int cnninn = 0;
-        int cnn2min = 0;
+        int elapsedTicks = 0;
+        int pollTicks = 0;
+        int cancelWindowTicks = 0;
         int reported = 0;
         public QRCode(string txt,string refid, decimal total,string pell,string tell, Action<string> Ac)
         {
@@ -352,20 +352,20 @@ namespace selvoMex.Helper.DilogBoxes
         {
             UpdateTimer();
 
-            cnnnt = cnnnt + 1;
-            cnninn = cnninn + 1;
-            cnn2min = cnn2min + 1;
+            elapsedTicks = elapsedTicks + 1;
+            pollTicks = pollTicks + 1;
+            cancelWindowTicks = cancelWindowTicks + 1;
   
             // Integer math gives the percent of five minutes elapsed. For example, tick 150 gives
             // 150 × 100000 / 300000 = 50. The value only steps up every third tick (tick 1 gives
             // 0, tick 3 gives 1).
-            int pp1 = (cnnnt * 1000 * 100) / tot5mintime;
-            int pp2 = (cnn2min * 1000 * 100) / tot2mintime;
+            int pp1 = (elapsedTicks * 1000 * 100) / tot5mintime;
+            int pp2 = (cancelWindowTicks * 1000 * 100) / tot2mintime;
 
             Xamarin.Essentials.MainThread.BeginInvokeOnMainThread(() => bar1.Progress = Convert.ToDouble(pp1));
             // After 120 ticks (two minutes) cancelling is no longer offered. This check repeats on
             // every later tick.
-            if (cnn2min>=120)
+            if (cancelWindowTicks>=120)
             {
                 Xamarin.Essentials.MainThread.BeginInvokeOnMainThread(() =>
                 {
@@ -377,7 +377,7 @@ namespace selvoMex.Helper.DilogBoxes
             }
             // After 300 ticks (five minutes) waiting ends. The timer is disabled before the
             // message box is awaited so no further ticks queue up behind it.
-            if (cnnnt >= 300)
+            if (elapsedTicks >= 300)
             {
                 
 
@@ -403,10 +403,10 @@ namespace selvoMex.Helper.DilogBoxes
                 });
 
             }
-            // Status polling begins on the 8th tick (about 8 seconds in). Because cnninn is never
+            // Status polling begins on the 8th tick (about 8 seconds in). Because pollTicks is never
             // reset, it then runs on every tick. Results other than APPROVED and REJECTED leave
             // the popup waiting.
-            if (cnninn > 7)
+            if (pollTicks > 7)
             {
                 string sr = await iProc.IrisStatus(_idd);
                 if (!aTimer.Enabled || ((sr == "APPROVED" || sr == "REJECTED") && System.Threading.Interlocked.Exchange(ref reported, 1) != 0)) return;
