@@ -410,7 +410,7 @@ namespace selvoMex.Views.selvoMex
                 {
                     // Vouchers of 50 or more need a second factor. Without a stored secret, setup
                     // is shown first; otherwise a one-time code is asked for.
-                    if (AppHelper.SelectedProduct.amount >= (float)50)
+                    if (AppHelper.SelectedProduct.amount >= 50)
                     {
                         if (string.IsNullOrEmpty(AppHelper.base32Secret) || AppHelper.base32Secret == "NONE")
                         {

@@ -489,19 +489,19 @@ namespace selvoMex.Views.selvoMex
 
                 case TabType.FOREAS:
                     title.Text = "ΦΟΡΕΑΣ ΠΑΡΑΒΟΛΟΥ";
-                    title.UpdateFormsText("ΦΟΡΕΑΣ" as string, TextTransform.Uppercase);
+                    title.UpdateFormsText("ΦΟΡΕΑΣ", TextTransform.Uppercase);
                     ForeasCode = ((CodeDescription)e.AddedItems[0]).Code;
                     break;
 
                 case TabType.KATEGORY:
                     title.Text = "ΚΑΤΗΓΟΡΙΑ ΠΑΡΑΒΟΛΟΥ";
-                    title.UpdateFormsText("ΚΑΤΗΓΟΡΙΑ" as string, TextTransform.Uppercase);
+                    title.UpdateFormsText("ΚΑΤΗΓΟΡΙΑ", TextTransform.Uppercase);
                     CategoryCode = ((CodeDescription)e.AddedItems[0]).Code;
                     break;
 
                 case TabType.KATITEM:
                     title.Text = "ΤΥΠΟΣ ΠΑΡΑΒΟΛΟΥ";
-                    title.UpdateFormsText("ΤΥΠΟΣ" as string, TextTransform.Uppercase);
+                    title.UpdateFormsText("ΤΥΠΟΣ", TextTransform.Uppercase);
                     TypeCode = ((CodeDescription)e.AddedItems[0]).Code;
                     break;
             }
