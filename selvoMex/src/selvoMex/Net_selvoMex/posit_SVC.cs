@@ -143,8 +143,7 @@ namespace selvoMex.Net_selvoMex
                     requestToSend = new RestRequest($"api/Posit/positConfirmConsolidationRequest?TerminalID={TerminalID}&transactionID={transactionID}&serialNoPin={serialNoPin}", Method.GET) { Timeout = vtimeout };
                 }
                 IRestResponse response = await restSVCclient.ExecuteAsync(requestToSend);
-                ConsolidationResponse consolidateResp = JsonConvert.DeserializeObject<ConsolidationResponse>(response.Content);
-                callback(consolidateResp);
+                callback(JsonConvert.DeserializeObject<ConsolidationResponse>(response.Content));
             }
             catch (Exception ex)
             {

@@ -169,8 +169,7 @@ namespace selvoMex.Helper.DilogBoxes
         /// </summary>
         private void Btn2_Clicked(object sender, System.EventArgs e)
         {
-            SfDatePicker cnmu = popupContent;
-            rev(cnmu.Date);
+            rev(popupContent.Date);
             this.IsOpen = false;
 
 

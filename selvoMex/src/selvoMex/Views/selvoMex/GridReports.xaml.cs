@@ -503,12 +503,9 @@ namespace selvoMex.Views.selvoMex
                             client.Close();
                             break;
                         case AppHelper.PrinterTypes.PrinterDriver:
-                            string formattedText = "";
-                            formattedText += oute;
-                            DependencyService.Get<IPrintReceipt>().Print(formattedText, AppHelper.EntryBarcodeType, AppHelper.A5PaperSize);
+                            DependencyService.Get<IPrintReceipt>().Print(oute, AppHelper.EntryBarcodeType, AppHelper.A5PaperSize);
                             break;
                         case AppHelper.PrinterTypes.ESCPOSUSB:
-                            formattedText = "";
                             tab = new byte[] { 27, 116, 47 };
                             if (AppHelper.FujitsuMode)
                             {

@@ -93,8 +93,7 @@ namespace selvoMex.Views.selvoMex
                 // transactions, which GetlastTransDetails checks against.
                 AppHelper.ZeroCommissionStatus = false;
                 myGlobals.zendetec = true;
-                var tresp = await iProc.GetZeroCommittionWUTrans(DateTime.Now.Date); //Μηδενικών προμηθειών συναλλαγές που έχουν ήδη ολοκληρωθεί
-                ZeroCommitionRecs = tresp; //Cache
+                ZeroCommitionRecs = await iProc.GetZeroCommittionWUTrans(DateTime.Now.Date); //Μηδενικών προμηθειών συναλλαγές που έχουν ήδη ολοκληρωθεί
 
                 // Gives the page time to render before the scan overlay covers it.
                 await Task.Delay(1000); //Να εμφανιστεί στην οθόνη
