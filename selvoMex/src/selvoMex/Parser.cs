@@ -25,7 +25,7 @@ namespace selvoMex
         const byte PrintInBold = (byte)'B';
         const byte PrintInSmall = (byte)'S';
 
-        const byte AlighCenter = (byte)'C';
+        const byte AlignCenter = (byte)'C';
         const byte AlignRight = (byte)'R';
         const byte AlignLeft = (byte)'L';
         const string WAIT_USER_ACTION = "WAIT_USER_ACTION";
@@ -170,7 +170,7 @@ namespace selvoMex
                         }
                         else { g.Text += cInput; }
                         break;
-                    case AlighCenter:
+                    case AlignCenter:
                         if (EscapeOn == true)
                         {
                             EscapeOn = false;

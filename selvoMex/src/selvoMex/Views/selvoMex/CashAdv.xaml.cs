@@ -142,7 +142,7 @@ namespace selvoMex.Views.selvoMex
                     if (resty.status == true)
                     {
                         myGlobals.isCashAdvance = true;
-                        string enetoend = resty.endToEndId;
+                        string endToEndId = resty.endToEndId;
 
                         string tt = String.Format("{0:N2}", resty.TotalCommission);
                         // The commission goes to the terminal as text with a dot as the decimal
@@ -158,7 +158,7 @@ namespace selvoMex.Views.selvoMex
                         {
                             // The status is queried with the endToEndId saved from the prepare
                             // reply, because resty is overwritten by each call.
-                            resty = await AppHelper.selvoMexSVC.CashAdvance_cardWithdrawalStatus(enetoend);
+                            resty = await AppHelper.selvoMexSVC.CashAdvance_cardWithdrawalStatus(endToEndId);
                             if (resty.status == true && resty.RENVAREX_status == "COMPLETED")
                             {
                                 await myGlobals.HideIndicator();
@@ -179,7 +179,7 @@ namespace selvoMex.Views.selvoMex
                                     BankTransID = resty.transactionNumber,
                                     ServerID = "RENVAREX",
                                     DemoAct = true,
-                                    PaymentCode = enetoend,
+                                    PaymentCode = endToEndId,
                                     CustomerPhone = TEL.Text,
                                     CustomerName = " ",
                                     TransactionDate = myGlobals.GreeceTimeNew(),

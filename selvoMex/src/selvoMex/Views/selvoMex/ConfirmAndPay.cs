@@ -441,25 +441,25 @@ namespace selvoMex.Views.selvoMex
                     }
                     // Reserves the product before any money is taken; a null result ends the flow
                     // without payment.
-                    var OredrAttempt = await AppHelper.PositOrderProduct(AppHelper.SelectedProduct.Product);
-                    if (OredrAttempt==null)
+                    var orderAttempt = await AppHelper.PositOrderProduct(AppHelper.SelectedProduct.Product);
+                    if (orderAttempt==null)
                     {
                         await Dlg.MessageBox("selvoMex", "Αδυναμία δέσμευσης προιόντος.\r\nΕπιστροφή χωρίς καταχώρηση/εκτύπωση", Dlg.MsgTypes.OK, false);
                         await myGlobals.HideIndicator();
                         base.IsOpen = false;
                         return;
                     }
-                    AppHelper.PositOrderResp = OredrAttempt;
+                    AppHelper.PositOrderResp = orderAttempt;
                     // Only the first line of the serial list is kept for the payload. The PIN
                     // arrives Base64-encoded and is decoded as UTF-8.
-                    var serArray = OredrAttempt.pinSerialNo.Split('\n');
-                    byte[] data = Convert.FromBase64String(OredrAttempt.pinCode);
+                    var serArray = orderAttempt.pinSerialNo.Split('\n');
+                    byte[] data = Convert.FromBase64String(orderAttempt.pinCode);
                     string PinCode = System.Text.Encoding.UTF8.GetString(data, 0, data.Length);
                     AppHelper.Payload.paymentOrgIdentification.extraData["pin"] = PinCode;
                     AppHelper.Payload.paymentOrgIdentification.extraData["serialno"] = serArray[0];
-                    AppHelper.Payload.paymentOrgIdentification.extraData["productID"] = OredrAttempt.transactionId.ToString().Trim();
-                    AppHelper.PositTransID = OredrAttempt.transactionId;
-                    AppHelper.PositTransPIN = OredrAttempt.pinSerialNo;
+                    AppHelper.Payload.paymentOrgIdentification.extraData["productID"] = orderAttempt.transactionId.ToString().Trim();
+                    AppHelper.PositTransID = orderAttempt.transactionId;
+                    AppHelper.PositTransPIN = orderAttempt.pinSerialNo;
                     // Voucher payments are the only ones sent with acceptDouble set.
                     acceptDouble = true;
                 }

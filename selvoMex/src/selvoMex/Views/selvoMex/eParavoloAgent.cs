@@ -446,8 +446,8 @@ namespace selvoMex.Views.selvoMex
                                 IsEnabled = false;
                                 IsOpen = false;
 
-                                var eParaavoloFinal = new eParavoloFinal(CurrPayment,d, ForeasCode, CategoryCode, TypeCode) { StaysOpen = true, PopupView = { ShowHeader = true, ShowCloseButton = false, IsFullScreen = true } };
-                                eParaavoloFinal.Show(true);
+                                var finalPopup = new eParavoloFinal(CurrPayment,d, ForeasCode, CategoryCode, TypeCode) { StaysOpen = true, PopupView = { ShowHeader = true, ShowCloseButton = false, IsFullScreen = true } };
+                                finalPopup.Show(true);
                             }
                             else
                             {
@@ -555,8 +555,8 @@ namespace selvoMex.Views.selvoMex
                         title.Text = "ΤΥΠΟΣ ΠΑΡΑΒΟΛΟΥ";
                         IsEnabled = false;
                         IsOpen = false;
-                        var eParaavoloFinal = new eParavoloFinal(CurrPayment, iData, ForeasCode, CategoryCode, TypeCode) { StaysOpen = true, PopupView = { ShowHeader = true, ShowCloseButton = false, IsFullScreen = true } };
-                        eParaavoloFinal.Show(true);
+                        var finalPopup = new eParavoloFinal(CurrPayment, iData, ForeasCode, CategoryCode, TypeCode) { StaysOpen = true, PopupView = { ShowHeader = true, ShowCloseButton = false, IsFullScreen = true } };
+                        finalPopup.Show(true);
                     }
                     break;
             }
