@@ -62,8 +62,8 @@ namespace selvoMex
 
 
             bool EscapeOn = false;
-            gList = new List<g>();
-            g g = new g();
+            runs = new List<TextRun>();
+            TextRun run = new TextRun();
             int LineNumber = 0;
             Prn_ReceipTransactionLines.Clear();
             for (int i = 0; i < Input.Length; i++)
@@ -82,15 +82,15 @@ namespace selvoMex
                             // A newline with no text still produces an empty entry, so blank
                             // receipt lines keep their place. The next entry then starts with the
                             // following line number already set.
-                            if (g.Text == null)
+                            if (run.Text == null)
                             {
-                                gList.Add(new g { Text = "", LineNumber = LineNumber });
-                                g = new g { LineNumber = LineNumber + 1 };
+                                runs.Add(new TextRun { Text = "", LineNumber = LineNumber });
+                                run = new TextRun { LineNumber = LineNumber + 1 };
                             }
                             else
                             {
-                                gList.Add(g);
-                                g = new g();
+                                runs.Add(run);
+                                run = new TextRun();
                             }
                             LineNumber += 1;
                             break;
@@ -104,10 +104,10 @@ namespace selvoMex
                             EscapeOn = true;
                             // If no text is pending there is nothing to close, and the loop goes
                             // straight to the next byte.
-                            if (g.Text == null) { continue; }
+                            if (run.Text == null) { continue; }
 
-                            gList.Add(g);
-                            g = new g();
+                            runs.Add(run);
+                            run = new TextRun();
                             break;
                         }
                     // The line number advances even without a preceding escape, so a stray 0x01
@@ -142,7 +142,7 @@ namespace selvoMex
                     case NewPage:
                         if (EscapeOn == false) { continue; }
 
-                        gList.Add(new g { LineNumber = LineNumber, Al = Align.OutputOnly, Pr = Print.Normal, Text = WAIT_USER_ACTION });
+                        runs.Add(new TextRun { LineNumber = LineNumber, Al = Align.OutputOnly, Pr = Print.Normal, Text = WAIT_USER_ACTION });
                         EscapeOn = false;
                         break;
                     case PrintInNormal:
@@ -151,7 +151,7 @@ namespace selvoMex
                             EscapeOn = false;
                             PR = Print.Normal;
                         }
-                        else { g.Text += cInput; }
+                        else { run.Text += cInput; }
                         break;
                     case PrintInBold:
                         if (EscapeOn == true)
@@ -160,7 +160,7 @@ namespace selvoMex
                             PR = Print.Bold;
 
                         }
-                        else { g.Text += cInput; }
+                        else { run.Text += cInput; }
                         break;
                     case PrintInSmall:
                         if (EscapeOn == true)
@@ -168,7 +168,7 @@ namespace selvoMex
                             EscapeOn = false;
                             PR = Print.Normal;
                         }
-                        else { g.Text += cInput; }
+                        else { run.Text += cInput; }
                         break;
                     case AlignCenter:
                         if (EscapeOn == true)
@@ -178,7 +178,7 @@ namespace selvoMex
 
 
                         }
-                        else { g.Text += cInput; }
+                        else { run.Text += cInput; }
                         break;
                     case AlignRight:
                         if (EscapeOn == true)
@@ -188,7 +188,7 @@ namespace selvoMex
 
 
                         }
-                        else { g.Text += cInput; }
+                        else { run.Text += cInput; }
                         break;
                     case AlignLeft:
                         if (EscapeOn == true)
@@ -197,16 +197,16 @@ namespace selvoMex
                             AL = Align.Left;
                         }
                         else
-                        { g.Text += cInput; }
+                        { run.Text += cInput; }
                         break;
                     // Only ordinary text stamps the current alignment, print mode and line number
                     // onto the entry. Because of this, a mode that is set and then followed by no
                     // text never reaches output.
                     default:
-                        g.Text += cInput;
-                        g.Al = AL;
-                        g.LineNumber = LineNumber;
-                        g.Pr = PR;
+                        run.Text += cInput;
+                        run.Al = AL;
+                        run.LineNumber = LineNumber;
+                        run.Pr = PR;
                         EscapeOn = false;
                         break;
                 }
@@ -215,8 +215,8 @@ namespace selvoMex
             // Text after the last newline is a line too. The NUL bytes that pad the caller's read
             // buffer (MAT_MELLON passes the whole 2048-byte buffer) are not, so they are cut off
             // and a tail of padding only adds nothing.
-            if (g.Text != null) { g.Text = g.Text.TrimEnd('\0'); if (g.Text.Length > 0) gList.Add(g); }
-            prep(gList, PrnWidth);
+            if (run.Text != null) { run.Text = run.Text.TrimEnd('\0'); if (run.Text.Length > 0) runs.Add(run); }
+            prep(runs, PrnWidth);
         }
 
 
@@ -226,7 +226,7 @@ namespace selvoMex
         /// </summary>
         private void AddLogo(int LineNumber, string Logo)
         {
-            gList.Add(new g { LineNumber = LineNumber, Al = Align.OutputOnly, Pr = Print.Normal, Text = "B/" + Logo + "/" });
+            runs.Add(new TextRun { LineNumber = LineNumber, Al = Align.OutputOnly, Pr = Print.Normal, Text = "B/" + Logo + "/" });
 
         }
 
@@ -237,35 +237,35 @@ namespace selvoMex
         /// they are merged into one row: the first is kept as it is and the second is aligned
         /// within the width that is left over.
         /// </summary>
-        private void prep(List<g> gList, PrinterWidth PrnWidth)
+        private void prep(List<TextRun> runs, PrinterWidth PrnWidth)
         {
             Prn_ReceipTransactionLines.Clear();
             string PrnLine = "";
             string leftStr = "";
-            for (int i = 0; i < gList.Count; i++)
+            for (int i = 0; i < runs.Count; i++)
             {
-                if (i + 1 == gList.Count)
+                if (i + 1 == runs.Count)
                 {
                     // The last entry is emitted on its own. Without this, the pairing check below
-                    // would read past the end of gList.
-                    Prn_ReceipTransactionLines.Add(ALPR(PrnWidth, gList[i].Al, gList[i].Pr, gList[i].Text.Replace("/", "-"), gList[i].Al == Align.OutputOnly));
+                    // would read past the end of runs.
+                    Prn_ReceipTransactionLines.Add(ALPR(PrnWidth, runs[i].Al, runs[i].Pr, runs[i].Text.Replace("/", "-"), runs[i].Al == Align.OutputOnly));
                     break;
                 }
 
-                if (gList[i].LineNumber == gList[i + 1].LineNumber)
+                if (runs[i].LineNumber == runs[i + 1].LineNumber)
                 {
                     string nextText;
                     bool AlignSet = false;
 
-                    leftStr = gList[i].Text;
-                    if (gList[i].Al == Align.Left)
+                    leftStr = runs[i].Text;
+                    if (runs[i].Al == Align.Left)
                     {
                         AlignSet = true;
                         if (leftStr == null) leftStr = "";
                     }
 
-                    nextText = gList[i + 1].Text;
-                    if (gList[i + 1].Al == Align.Right & AlignSet == true)
+                    nextText = runs[i + 1].Text;
+                    if (runs[i + 1].Al == Align.Right & AlignSet == true)
                     {
                         if (nextText == null) nextText = "";
                     }
@@ -273,11 +273,11 @@ namespace selvoMex
                     // The second text gets the width minus the length of the first. For example,
                     // at width 32 with "TOTAL" (5 chars) on the left and right alignment, "9.50"
                     // is padded on the left to 27 chars.
-                    PrnLine = AlignStr(nextText, (int)PrnWidth - leftStr.Length, gList[i + 1].Al, false);
+                    PrnLine = AlignStr(nextText, (int)PrnWidth - leftStr.Length, runs[i + 1].Al, false);
 
                     // An output-only first entry drops the paired text, so a logo that shares a
                     // line number with text outputs only the logo.
-                    if (gList[i].Al == Align.OutputOnly)
+                    if (runs[i].Al == Align.OutputOnly)
                     {
                         PrnLine = "";
                     }
@@ -295,19 +295,19 @@ namespace selvoMex
                     // The merged row is aligned with AL, the last alignment the parser saw, not
                     // with the entry's own alignment. i is then advanced so the second entry is
                     // not emitted again.
-                    Prn_ReceipTransactionLines.Add(ALPR(PrnWidth, AL, gList[i].Pr, leftStr + PrnLine, gList[i].Al == Align.OutputOnly));
+                    Prn_ReceipTransactionLines.Add(ALPR(PrnWidth, AL, runs[i].Pr, leftStr + PrnLine, runs[i].Al == Align.OutputOnly));
                     i += 1;
                 }
                 else
                 {
-                    string gText = gList[i].Text.Replace("/", "-");
+                    string runText = runs[i].Text.Replace("/", "-");
 
-                    if (gList[i].Al == Align.Right)
+                    if (runs[i].Al == Align.Right)
                     {
-                        if (gText == null) gText = "";
+                        if (runText == null) runText = "";
                     }
 
-                    Prn_ReceipTransactionLines.Add(ALPR(PrnWidth, gList[i].Al, gList[i].Pr, gText, gList[i].Al == Align.OutputOnly));
+                    Prn_ReceipTransactionLines.Add(ALPR(PrnWidth, runs[i].Al, runs[i].Pr, runText, runs[i].Al == Align.OutputOnly));
                 }
             }
             // The first produced line is always dropped. If no lines were produced, this throws.
@@ -371,7 +371,7 @@ namespace selvoMex
             return returnStr;
         }
 
-        private struct g { public int LineNumber; public string Text; public Align Al; public Print Pr; }
-        List<g> gList = new List<g>();
+        private struct TextRun { public int LineNumber; public string Text; public Align Al; public Print Pr; }
+        List<TextRun> runs = new List<TextRun>();
     }
 }
