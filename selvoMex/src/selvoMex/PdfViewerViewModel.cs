@@ -70,6 +70,7 @@ namespace selvoMex
                 // Location may be relative or absent; AbsoluteUri throws on a relative Uri and a
                 // missing header throws too, both ending in the catch above.
                 HttpResponseMessage secondResponse = await httpClient.GetAsync(httpResponseMessage.Headers.Location.AbsoluteUri);
+                secondResponse.EnsureSuccessStatusCode();
                 return  await secondResponse.Content.ReadAsStreamAsync();
             }
             // Any other status must be a success; error statuses throw and end in the catch above.
