@@ -50,6 +50,18 @@ namespace selvoMex.Tests
             Assert.Equal("987654321", scan.Result.PaymentCode);
         }
 
+        // The same scanner reads a second power bill as it read the first.
+        [Fact]
+        public void PowerBillScannedAgainGivesTheSameAmount()
+        {
+            var scan = new BarcodeScan(NorbeVio.Environment.Live);
+            var bill = new Payment { legacyCode = "90773", validationAlgorithm = "" };
+            scan.Scan(Build.Construct, bill, "12345678901000000000456701");
+            Assert.Equal(456.70m, scan.Result.Amount);
+            scan.Scan(Build.Construct, bill, "12345678901000000000456701");
+            Assert.Equal(456.70m, scan.Result.Amount);
+        }
+
         [Fact]
         public void BarcodeOfWrongLengthIsRejected()
         {

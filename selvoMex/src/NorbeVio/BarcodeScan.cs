@@ -3707,25 +3707,26 @@ namespace NorbeVio
                     case Method.DEH:
                         if (barcode.Length == 26)
                         {
-                            // This mutates the shared PaymentInfo. Both calls remove index 2, so
-                            // the original entries 2 and 3 are dropped. A later scan of the same
-                            // biller sees the shortened list.
-                            PaymentInfo.Amount.RemoveAt(2);
-                            PaymentInfo.Amount.RemoveAt(2);
+                            // A copy of the layout's amount parts, so the catalogue keeps all four
+                            // for a later scan. Both calls remove index 2, so the original entries
+                            // 2 and 3 are dropped.
+                            var amountParts = PaymentInfo.Amount.ToList();
+                            amountParts.RemoveAt(2);
+                            amountParts.RemoveAt(2);
 
-                            Result.Amount = barcode.ToAmount(PaymentInfo.Amount);
+                            Result.Amount = barcode.ToAmount(amountParts);
                             Result.PaymentCode = barcode.Substring(PaymentInfo.PaymentCode[0].StartIndex, PaymentInfo.PaymentCode[0].Length);
                             cd = CdDeh(Result.PaymentCode);
                             Result.PaymentCode += cd.ToString();
                         }
                         else if (barcode.ToUpper().StartsWith("RF", StringComparison.Ordinal))
                         {
-                            // This also mutates the shared layout, here dropping its first two
-                            // amount parts.
-                            PaymentInfo.Amount.RemoveAt(0);
-                            PaymentInfo.Amount.RemoveAt(0);
+                            // Also on a copy, here dropping its first two amount parts.
+                            var amountParts = PaymentInfo.Amount.ToList();
+                            amountParts.RemoveAt(0);
+                            amountParts.RemoveAt(0);
 
-                            Result.Amount = barcode.ToAmount(PaymentInfo.Amount);
+                            Result.Amount = barcode.ToAmount(amountParts);
                             Result.PaymentCode = barcode.Substring(PaymentInfo.PaymentCode[1].StartIndex, PaymentInfo.PaymentCode[1].Length);
                         }
                         break;
