@@ -40,5 +40,16 @@ namespace selvoMex.Tests
             }
             finally { printer.Stop(); AppHelper.PrnType = AppHelper.PrinterTypes.None; AppHelper.QRCode = false; }
         }
+
+        // A copy's barcode wraps the code in 9s, each time the same data is printed again.
+        [Fact]
+        public void CopyPrintedAgainKeepsItsBarcode()
+        {
+            AndroidHost.Host.Launch();
+            var data = new SimpleData { DateTime = DateTime.Now, Terminal = "SLI15000001", PaymentCode = "123456789016", PaymentDescription = "ΔΕΗ", Total = 45.67m, Commision = 1m, TransactionCode = "000000100001" };
+            string Barcode() => new SimplePrint(PaperWidth.ThirtyTwo, PrintType.Copy, data).lines.OfType<Barcode>().Single().BarcodeData;
+            Assert.Equal("90000001000019", Barcode());
+            Assert.Equal("90000001000019", Barcode());
+        }
     }
 }

@@ -560,13 +560,14 @@ namespace NorbeVio
             // amount lines above it.
             lines.Add(new Line() { Align = Align.CTR, Text = "ΕΥΡΩ " + (simpleData.Total + simpleData.Commision).ToAmount(2), PrintStyle = PrintStyle.DoubleWidth, Feed = 1 });
 
+            string barcodeData = simpleData.TransactionCode;
             if (printType == PrintType.Copy)
             {
                 // 9...barcode...9
-                simpleData.TransactionCode = "9" + simpleData.TransactionCode + "9";
+                barcodeData = "9" + barcodeData + "9";
             }
 
-            lines.Add(new Barcode() { BarcodeData = simpleData.TransactionCode });
+            lines.Add(new Barcode() { BarcodeData = barcodeData });
             lines.Add(new Line() { Align = Align.CTR, Text = "ΕΥΧΑΡΙΣΤΟΥΜΕ ΠΟΥ ΕΠΙΛΕΞΑΤΕ", PrintStyle = PrintStyle.Normal });
             lines.Add(new Line() { Align = Align.CTR, Text = "ΓΙΑ ΤΗΝ ΣΥΝΑΛΛΑΓΗ  ΣΑΣ ΤΗΝ", PrintStyle = PrintStyle.Normal });
 
@@ -886,14 +887,15 @@ namespace NorbeVio
             lines.Add(new Line { Align = Align.CTR, Text = "ΕΥΡΩ " + (simpleData.Total + simpleData.Commision).ToAmount(), PrintStyle = PrintStyle.DoubleWidth, Feed = 1 });
 
             // On a copy, only the barcode data is wrapped in a leading and trailing 9; the
-            // document number above was already added unchanged. This changes `simpleData` itself,
-            // so calling again with the same object adds another pair of 9s.
+            // document number above was already added unchanged. `simpleData` itself is left as
+            // it was, so the same object can be printed again.
+            string barcodeData = simpleData.TransactionCode;
             if (printType == PrintType.Copy)
             {
-                simpleData.TransactionCode = "9" + simpleData.TransactionCode + "9";
+                barcodeData = "9" + barcodeData + "9";
             }
 
-            lines.Add(new Barcode { BarcodeData = simpleData.TransactionCode });
+            lines.Add(new Barcode { BarcodeData = barcodeData });
 
             lines.Add(new Line { Align = Align.CTR, Text = "ΕΥΧΑΡΙΣΤΟΥΜΕ ΠΟΥ ΕΠΙΛΕΞΑΤΕ", PrintStyle = PrintStyle.Normal });
             lines.Add(new Line { Align = Align.CTR, Text = "ΓΙΑ ΤΗΝ ΣΥΝΑΛΛΑΓΗ  ΣΑΣ ΤΗΝ", PrintStyle = PrintStyle.Normal });
@@ -1219,13 +1221,13 @@ namespace NorbeVio
             lines.Add(new Line() { Align = Align.CTR, Text = "ΣΥΝΟΛΟ - TOTAL", PrintStyle = PrintStyle.Bold });
             lines.Add(new Line() { Align = Align.CTR, Text = "ΕΥΡΩ " + (simpleData.Total + simpleData.Commision).ToAmount(2), PrintStyle = PrintStyle.DoubleWidth, Feed = 1 });
             // For copies the barcode is wrapped in a leading and trailing '9', so a copy scans
-            // differently from the original. This changes simpleData.TransactionCode itself, so
-            // reusing the same object for another copy adds more 9s each time.
+            // differently from the original. simpleData.TransactionCode itself is left as it was.
+            string barcodeData = simpleData.TransactionCode;
             if (printType == PrintType.Copy)
             {
-                simpleData.TransactionCode = "9" + simpleData.TransactionCode + "9";
+                barcodeData = "9" + barcodeData + "9";
             }
-            lines.Add(new Barcode() { BarcodeData = simpleData.TransactionCode });
+            lines.Add(new Barcode() { BarcodeData = barcodeData });
             lines.Add(new Line() { Align = Align.CTR, Text = "ΕΥΧΑΡΙΣΤΟΥΜΕ ΠΟΥ ΕΠΙΛΕΞΑΤΕ", PrintStyle = PrintStyle.Normal });
             lines.Add(new Line() { Align = Align.CTR, Text = "ΓΙΑ ΤΗΝ ΣΥΝΑΛΛΑΓΗ  ΣΑΣ ΤΗΝ", PrintStyle = PrintStyle.Normal });
             lines.Add(new Icon { ImagePosition = 6 });
@@ -1785,19 +1787,19 @@ namespace NorbeVio
                 Feed = 1
             });
 
+            string barcodeData = simpleData.TransactionCode;
             if (printType == PrintType.Copy)
             {
                 // A copy's barcode wraps the transaction code in a leading and trailing "9", e.g.
-                // "123456" is encoded as "91234569". This writes back into simpleData, so a second
-                // call with the same object for a copy adds another pair of 9s.
-                simpleData.TransactionCode = "9" + simpleData.TransactionCode + "9";
+                // "123456" is encoded as "91234569". simpleData itself is left as it was.
+                barcodeData = "9" + barcodeData + "9";
             }
 
             // This runs after the copy prefix and suffix are added, so the barcode always carries
             // the value printed receipts of this type expect.
             lines.Add(new Barcode
             {
-                BarcodeData = simpleData.TransactionCode
+                BarcodeData = barcodeData
             });
 
             lines.Add(new Line
@@ -2405,13 +2407,13 @@ namespace NorbeVio
 			lines.Add(new Line() { Align = Align.CTR, Text = "ΕΥΡΩ " + (simpleData.Total + simpleData.Commision).ToAmount((byte)2), PrintStyle = PrintStyle.DoubleWidth, Feed = 1 });
 
 			// On a copy the barcode carries the code wrapped in a leading and trailing 9, so it
-			// differs from the original's barcode. This writes back into simpleData, so the
-			// caller's object keeps the changed code after the call. It also comes after the
-			// printed code line, so the text on the copy still shows the plain code.
+			// differs from the original's barcode. simpleData itself is left as it was, and the
+			// text on the copy still shows the plain code.
+			string barcodeData = simpleData.TransactionCode;
 			if (printType == PrintType.Copy)
-				simpleData.TransactionCode = "9" + simpleData.TransactionCode + "9";
+				barcodeData = "9" + barcodeData + "9";
 
-			lines.Add(new Barcode() { BarcodeData = simpleData.TransactionCode });
+			lines.Add(new Barcode() { BarcodeData = barcodeData });
 
 			lines.Add(new Line() { Align = Align.CTR, Text = "ΑΝΤΙΠΡΟΣΩΠΟΣ PELLETO" });
 			lines.Add(new Line() { Align = Align.CTR, Text = "ΕΥΧΑΡΙΣΤΟΥΜΕ ΠΟΥ ΕΠΙΛΕΞΑΤΕ" });
