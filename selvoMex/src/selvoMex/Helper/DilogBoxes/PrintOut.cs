@@ -17,7 +17,7 @@ namespace selvoMex.Helper.DilogBoxes
         {
             Device.BeginInvokeOnMainThread(async () => await myGlobals.HideIndicator());
             // The layout and scroll view are created once, outside the template, so every template
-            // build reuses them and adds another label to the same stack.
+            // build reuses them; the stack is emptied first, so the label is shown once.
             StackLayout stc = new StackLayout { HorizontalOptions = LayoutOptions.FillAndExpand,
             VerticalOptions = LayoutOptions.FillAndExpand};
             ScrollView vr = new ScrollView { HorizontalOptions = LayoutOptions.FillAndExpand,
@@ -27,6 +27,7 @@ namespace selvoMex.Helper.DilogBoxes
               // Uses the MatFont font and the BusyIndiBack resource colour.
               Label item = new Label{FontFamily = "MatFont" ,FontAttributes =FontAttributes.Bold, HorizontalTextAlignment = TextAlignment.Start,TextColor= (Color)myGlobals.GetResourceValue("BusyIndiBack") };
                 item.Text = txt;
+                    stc.Children.Clear();
                     stc.Children.Add(item);
                 vr.Content = stc;
                 return vr;
