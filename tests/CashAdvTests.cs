@@ -82,6 +82,8 @@ namespace selvoMex.Tests
             Ui.Until("ολοκληρώθηκε με επιτυχία");
             Ui.Tap("Εντάξει");
             Ui.Until("122,20 €");
+            Ui.Keys(",5");   // a comma first starts the amount at 0
+            Ui.Until("0,50 €");
 
             Ui.Tap("‹EBB3›");
             Ui.Tap("Παράμετροι");

@@ -82,6 +82,9 @@ namespace selvoMex.Views.selvoMex
             {
                 return;
             }
+            // A comma as the first key starts the amount at "0,", which Convert.ToDecimal reads.
+            if (vvalue == "" && sf.Text == ",")
+                vvalue = "0";
             vvalue += sf.Text;
             ENCTRL.Value = vvalue;
             // Convert.ToDecimal uses the current thread culture, set in the constructor to
@@ -210,18 +213,27 @@ namespace selvoMex.Views.selvoMex
                             }
                         }
                     }
+                    else
+                    {
+                        await myGlobals.HideIndicator();
+                        await Dlg.MessageBox("selvoMex", "RENVAREX_1: (" + resty.RENVAREX_status + ")-" + resty.exception, Dlg.MsgTypes.OK, false);
+                        finvalue = 0.0m; ENCTRL.Value = 0.0m; ENCTRL1.Value = 0.0m; vvalue = "";
+                    }
                 }
                 else
                 {
                     await myGlobals.HideIndicator();
                 }
-                // This flag is also cleared when the commission call fails, but an exception skips
-                // this line and leaves the flag as it was.
+                // This flag is also cleared when the commission call fails; an exception clears it
+                // in the catch below.
                 myGlobals.isCashAdvance = false;
             }
             catch (Exception ex)
             {
                 var gg = ex.Message;
+                myGlobals.isCashAdvance = false;
+                await myGlobals.HideIndicator();
+                await Dlg.MessageBox("selvoMex", gg, Dlg.MsgTypes.OK, false);
             }
         }
         private void SfButton_Clicked(object sender, EventArgs e)
@@ -305,13 +317,17 @@ namespace selvoMex.Views.selvoMex
                 DesqData.serviceProvider = 1;
                 BriberaDataResponse _DesqResult;
                 // The request is sent at most five times, with a 4-second wait between attempts.
-                // If every attempt comes back without an _id, the last reply is still used for the
-                // QR box below.
+                // If every attempt comes back without an _id, the withdrawal stops with a message.
                 while (true)
                 {
                     _DesqResult = await iProc.BriberaPaymentDev(DesqData);
                     if (!String.IsNullOrEmpty(_DesqResult._id)) break;
-                    if (cntdesq >= 4) break;
+                    if (cntdesq >= 4)
+                    {
+                        await myGlobals.HideIndicator();
+                        await Dlg.MessageBox("selvoMex", "Πρόβλημα επικοινωνίας με διακομιστή. Αδυναμία ολοκλήρωσης συναλλαγής.", Dlg.MsgTypes.OK, false);
+                        return;
+                    }
 
                     cntdesq += 1;
                     await Task.Delay(4000);
@@ -358,7 +374,7 @@ namespace selvoMex.Views.selvoMex
                         LorvaZoTransData.Status = "APPROVED";
                         SimpleData tt = new SimpleData() { Commision = 2.00m, DateTime = LorvaZoTransData.TransactionDate.Value, PaymentCode = LorvaZoTransData.PaymentCode, PaymentDescription = LorvaZoTransData.PaymentDescription, Terminal = AppHelper.DeviceSerialNo, Total = LorvaZoTransData.TotalAmount.Value, TransactionCode = LorvaZoTransData.BankTransID };
                         // The flag is raised only around the print call and cleared right after
-                        // it, but if Print throws it stays set.
+                        // it, or in the catch below if Print throws.
                         AppHelper.CashAdvancePrintIris = true;
                         SimplePrint printme = new SimplePrint(NorbeVio.PaperWidth.ThirtyTwo, NorbeVio.PrintType.Original, tt, false, null);
                         await printme.Print(); AppHelper.CashAdvancePrintIris = false;
@@ -385,6 +401,9 @@ namespace selvoMex.Views.selvoMex
             catch (Exception ex)
             {
                 string s = ex.Message;
+                AppHelper.CashAdvancePrintIris = false;
+                await myGlobals.HideIndicator();
+                await Dlg.MessageBox("selvoMex", s, Dlg.MsgTypes.OK, false);
             }
         }
 
