@@ -5,6 +5,8 @@ using Android.Runtime;
 using SixLabors.ImageSharp;
 using SixLabors.ImageSharp.PixelFormats;
 using selvoMex.Droid;
+using selvoMex.Helper.BLE;
+using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms;
 using Xunit;
 
@@ -53,7 +55,17 @@ namespace selvoMex.Tests
             Terminal.Until(() => got.Count == 4);
             Environment.SetEnvironmentVariable("SELVOMEX_CAMERA_IMAGE", null);   // the camera looks away
 
-            Assert.Equal(new[] { Bill, Bill, Bill, Bill }, got);
+            // a BLE scanner, while the code popup is open, and not once it has closed
+            AppHelper.MP57 = true;
+            new UsbScanner(got.Add).Show(false);
+            AppHelper.MP57 = false;
+            for (int i = 0; i < 2; i++)
+            {
+                CoreBLE.CurCallBackData(new List<ReceivedDatas> { new ReceivedDatas { type = ReceivedDatas.DataType.Barcode, data = new List<string> { Bill } } });
+                TextRenderer.Current.RunUntilIdle();
+            }
+
+            Assert.Equal(new[] { Bill, Bill, Bill, Bill, Bill }, got);
         }
     }
 }

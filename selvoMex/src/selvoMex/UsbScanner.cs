@@ -158,7 +158,9 @@ public class UsbScanner : SfPopupLayout
         Device.BeginInvokeOnMainThread(() =>
         {
             // Only the first received item is examined. A non-barcode item leaves the popup open.
-            if (data[0].type == ReceivedDatas.DataType.Barcode)
+            // The callback stays registered after the popup closes, so a closed popup hands on
+            // nothing.
+            if (IsOpen && data[0].type == ReceivedDatas.DataType.Barcode)
             {
                 // If the first data value is null, the entry's current text is sent instead.
                 if (data[0].data[0] != null)

@@ -617,12 +617,12 @@ namespace selvoMex.Views.selvoMex
         private async void BLECallBack(List<ReceivedDatas> data)
         {
             // Only the first data packet's first value is used, on the UI thread because it writes
-            // to fields.
+            // to fields, and only while the form is open: the callback outlives it.
             if (data[0].type == ReceivedDatas.DataType.Barcode)
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    if (data[0].data[0] != null)
+                    if (IsOpen && data[0].data[0] != null)
                         await BarcodeData(data[0].data[0]);
                 });
 
