@@ -606,6 +606,7 @@ namespace selvoMex.Views.selvoMex
                         if (AppHelper.RENVAREXErrorMessage != "")
                         {
                             _ = await Dlg.MessageBox("selvoMex", AppHelper.RENVAREXErrorMessage, Dlg.MsgTypes.OK, false);
+                            return;
                         }
                         else
                         {
@@ -617,8 +618,8 @@ namespace selvoMex.Views.selvoMex
                             }
                         }
 
-                        // Unlike the issue flow, there is no return after a server error. Scanning
-                        // still starts, with ShortDict unchanged from before.
+                        // As in the issue flow, a server error returns above, so scanning starts
+                        // only with this step's ShortDict.
                         if (AppHelper.ScannerType)   // Aν ειναι γραμμη η αν ειναι σκανερ γραμμης περνάμε στον scanner
                         {
                             new UsbScanner(async (obj) =>
@@ -736,6 +737,8 @@ namespace selvoMex.Views.selvoMex
 
         private async void SearchAfm_Clicked(object sender, EventArgs e)
         {
+            // The earlier customer no longer counts until this lookup succeeds.
+            dataIn = false;
             // Null and blank input are rejected before the check-digit validation, which is given
             // the trimmed text.
             if (Afm.Text == null)
@@ -809,15 +812,15 @@ namespace selvoMex.Views.selvoMex
             // Avτικειμενα Παραβολου
             ramount = GetParavoloAmount(Data, foreasCode, kategoryCode, typeCode, ref AppHelper.ParavoloData);
             // Zero also covers "no matching row". The operator's text replaces "." with ",", which
-            // assumes a comma-decimal culture: "12.50" becomes "12,50" = 12.50. A cancelled or
-            // empty input throws here, outside any try/catch.
+            // assumes a comma-decimal culture: "12.50" becomes "12,50" = 12.50. A cancelled,
+            // empty or unreadable input leaves the amount at 0.
             if (ramount <= 0)
             {
                 List<Fields> Fld = new List<Fields>();
                 Fld.Add(new Fields { EditType = Fields.FieldTypes.String, Hint = "Αξία" });
                 var val = await Dlg.InputBox("Αξία παραβόλου", Fld, "");
                 string str = (string)val[0].Value;
-                ramount = Convert.ToDecimal(str.Replace(".", ","));
+                decimal.TryParse(str?.Replace(".", ","), out ramount);
             }
             fvalue.Text = String.Format("{0:c}", ramount);
         }
