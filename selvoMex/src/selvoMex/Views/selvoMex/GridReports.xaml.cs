@@ -205,12 +205,11 @@ namespace selvoMex.Views.selvoMex
                     bodyStats1 += "ΑΞΙΑ ΠΡΟΜΗΘΕΙΩΝ  :" + string.Format("{0:C}", AppHelper.eGrid.CashADVCommission).PadLeft(14) + "<br>";
                     bodyStats1 += "ΠΡΟΜΗΘΕΙA ΕΜΠΟΡΟΥ:" + string.Format("{0:C}", AppHelper.eGrid.CashADVMerchantCommission).PadLeft(14) + "<br>";
                     bodyStats1 += "==========   ΣΥΝΟΛΑ  ===========<br>";
-                    // The email totals leave withdrawals out of the count and the commissions. The
-                    // printed receipt adds CashADV figures into the same totals, so the two
-                    // reports can disagree.
-                    bodyStats1 += "ΣΥΝΑΛΛΑΓΩΝ       :" + $"{AppHelper.eGrid.paidCashCount + AppHelper.eGrid.paidCardsCount}".PadLeft(14) + "<br>";
-                    bodyStats1 += "ΠΡOMHΘΕΙΩΝ       :" + string.Format("{0:C}", AppHelper.eGrid.paidCashCommission + AppHelper.eGrid.paidCardCommission).PadLeft(14) + "<br>";
-                    bodyStats1 += "ΠΡΟΜΗΘΕΙA ΕΜΠΟΡΟΥ:" + string.Format("{0:C}", AppHelper.eGrid.paidCashMerchantCommission + AppHelper.eGrid.paidCardMerchantCommission).PadLeft(14) + "<br>";
+                    // The email totals add the withdrawals into the count and the commissions, as
+                    // the printed receipt does.
+                    bodyStats1 += "ΣΥΝΑΛΛΑΓΩΝ       :" + $"{AppHelper.eGrid.paidCashCount + AppHelper.eGrid.paidCardsCount + AppHelper.eGrid.CashADVCount}".PadLeft(14) + "<br>";
+                    bodyStats1 += "ΠΡOMHΘΕΙΩΝ       :" + string.Format("{0:C}", AppHelper.eGrid.paidCashCommission + AppHelper.eGrid.paidCardCommission + AppHelper.eGrid.CashADVCommission).PadLeft(14) + "<br>";
+                    bodyStats1 += "ΠΡΟΜΗΘΕΙA ΕΜΠΟΡΟΥ:" + string.Format("{0:C}", AppHelper.eGrid.paidCashMerchantCommission + AppHelper.eGrid.paidCardMerchantCommission + AppHelper.eGrid.CashADVMerchantCommission).PadLeft(14) + "<br>";
                     // The cash-register line adds cash payments and their commission, then
                     // subtracts cash withdrawals. Card amounts are left out because they never
                     // enter the drawer. For example, 100 + 2 - 30 gives 72.
@@ -365,7 +364,7 @@ namespace selvoMex.Views.selvoMex
                         oute = oute + "{0/./0/5/ΠΡΟΜΗΘΕΙA ΕΜΠΟΡΟΥ:" + string.Format("{0:C}", AppHelper.eGrid.CashADVMerchantCommission).PadLeft(14) + "/}";
 
                         oute = oute + "{0/./0/5/= = = = = =  ΣΥΝΟΛΑ  = = = = = =/}";
-                        // Unlike the email summary, the printed totals include withdrawal count
+                        // As in the email summary, the printed totals include withdrawal count
                         // and withdrawal commissions.
                         oute = oute + "{0/./0/5/ΣΥΝΑΛΛΑΓΩΝ       :" + $"{AppHelper.eGrid.paidCashCount + AppHelper.eGrid.paidCardsCount + AppHelper.eGrid.CashADVCount}".PadLeft(14) + "/}";
                         oute = oute + "{0/./0/5/ΠΡOMHΘΕΙΩΝ       :" + string.Format("{0:C}", AppHelper.eGrid.paidCashCommission + AppHelper.eGrid.paidCardCommission + AppHelper.eGrid.CashADVCommission).PadLeft(14) + "/}";
