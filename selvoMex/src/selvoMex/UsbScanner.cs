@@ -158,8 +158,8 @@ public class UsbScanner : SfPopupLayout
         Device.BeginInvokeOnMainThread(() =>
         {
             // Only the first received item is examined. A non-barcode item leaves the popup open.
-            // The callback stays registered after the popup closes, so a closed popup hands on
-            // nothing.
+            // The callback stays registered after the popup closes; only an open popup hands a
+            // code on.
             if (IsOpen && data[0].type == ReceivedDatas.DataType.Barcode)
             {
                 // If the first data value is null, the entry's current text is sent instead.
